@@ -1,3 +1,4 @@
+namespace LorreTor.Resources;
 public partial class LocalizedStrings {
 
     /// <summary>

@@ -1,5 +1,5 @@
 namespace LorreTor.Resources {
-    public partial class L {
+    public partial class LocalizedStrings {
         
         /// <summary>
         ///    查找类似 左下 的本地化字符串。

@@ -1,5 +1,5 @@
 namespace LorreTor.Resources {
-    public partial class L {
+    public partial class LocalizedStrings {
 
         public static string 暂无厂商信息 {
             get {

@@ -2,7 +2,7 @@ namespace LorreTor.Resources {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
-    public partial class L {
+    public partial class LocalizedStrings {
         
         public static string 珠宝首饰 {
             get {

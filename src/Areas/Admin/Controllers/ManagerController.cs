@@ -8,7 +8,6 @@ using System.Drawing.Imaging;
 using EvreTix.Components;
 using Microsoft.AspNetCore.Http;
 using LorreTor.Ctrl;
-using EvreTix.Transform;
 using Microsoft.AspNetCore.Authorization;
 
 namespace LorreTor.Areas.Admin.Controllers

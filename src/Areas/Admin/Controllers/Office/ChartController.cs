@@ -1,11 +1,8 @@
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using EvreTix.BLL;
-using EvreTix.BLL.Content;
-using EvreTix.BLL.Office;
 using EvreTix.Common;
 using EvreTix.Model;
-using EvreTix.Model.Sys;
 
 namespace LorreTor.Areas.Admin.Controllers.Office
 {

@@ -1,0 +1,19 @@
+using System;
+
+namespace EvreTix.Common
+{
+    /// <summary>Lenient conversions: a value that does not convert gives the type's default.</summary>
+    public class DataConverter
+    {
+        public static int CLng(object value)
+        {
+            int result;
+            return int.TryParse(Convert.ToString(value), out result) ? result : 0;
+        }
+    }
+
+    /// <summary>The same conversions under the shorter name.</summary>
+    public class DataConvert : DataConverter
+    {
+    }
+}

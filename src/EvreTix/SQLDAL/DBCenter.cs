@@ -1,0 +1,79 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using EvreTix.Model;
+using EvreTix.SQLDAL.SQL;
+
+namespace EvreTix.SQLDAL
+{
+    /// <summary>
+    /// Builds the common statements on a table from its name, condition and parameters.
+    /// </summary>
+    public static class DBCenter
+    {
+        private static string Where(string where)
+        {
+            return string.IsNullOrWhiteSpace(where) ? "" : " WHERE " + where;
+        }
+
+        public static DataTable Sel(string table, string where = "", string order = "", List<SqlParameter> sp = null)
+        {
+            return SelWithField(table, "*", where, order, sp);
+        }
+
+        public static DataTable SelWithField(string table, string fields, string where = "", string order = "", List<SqlParameter> sp = null)
+        {
+            string sql = "SELECT " + fields + " FROM " + table + Where(where);
+            if (!string.IsNullOrEmpty(order)) { sql += " ORDER BY " + order; }
+            return DBHelper.ExecuteTable(sql, sp);
+        }
+
+        public static bool UpdateSQL(string table, string set, string where, List<SqlParameter> sp = null)
+        {
+            return DBHelper.ExecuteNonQuery("UPDATE " + table + " SET " + set + Where(where), sp) > 0;
+        }
+
+        public static bool DelByWhere(string table, string where, List<SqlParameter> sp = null)
+        {
+            return DBHelper.ExecuteNonQuery("DELETE FROM " + table + Where(where), sp) > 0;
+        }
+
+        /// <summary>The ids must have passed SafeSC.CheckIDS: they are placed in the IN list as they are.</summary>
+        public static bool DelByIDS(string table, string pk, string ids)
+        {
+            return DelByWhere(table, pk + " IN (" + ids + ")");
+        }
+
+        /// <summary>Inserts every column of the model but its key, and returns the new key.</summary>
+        public static int Insert(M_Base model)
+        {
+            List<SqlParameter> sp = model.GetParameters();
+            string fields = string.Join(",", sp.Select(p => p.ParameterName));
+            string sql = "INSERT INTO " + model.TbName + " (" + fields + ") VALUES (@" + fields.Replace(",", ",@") + ");SELECT last_insert_rowid();";
+            return (int)(long)DBHelper.ExecuteScalar(sql, sp);
+        }
+
+        public static bool UpdateByID(M_Base model, int id)
+        {
+            List<SqlParameter> sp = model.GetParameters();
+            string set = string.Join(",", sp.Select(p => p.ParameterName + "=@" + p.ParameterName));
+            sp.Add(new SqlParameter("__id", id));
+            return UpdateSQL(model.TbName, set, model.PK + "=@__id", sp);
+        }
+
+        /// <summary>Fills the setting's dt with its page, and itemCount and pageCount with the totals.</summary>
+        public static DataTable SelPage(PageSetting setting)
+        {
+            string from = " FROM " + setting.t1 + " A";
+            if (!string.IsNullOrEmpty(setting.t2)) { from += " LEFT JOIN " + setting.t2 + " B ON " + setting.on; }
+            from += Where(setting.where);
+            setting.itemCount = (int)(long)DBHelper.ExecuteScalar("SELECT COUNT(*)" + from, setting.sp);
+            setting.pageCount = (setting.itemCount + setting.psize - 1) / setting.psize;
+            string order = string.IsNullOrEmpty(setting.order) ? setting.pk + " DESC" : setting.order;
+            setting.dt = DBHelper.ExecuteTable("SELECT " + setting.fields + from + " ORDER BY " + order
+                + " LIMIT " + setting.psize + " OFFSET " + (setting.cpage - 1) * setting.psize, setting.sp);
+            return setting.dt;
+        }
+    }
+}

@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using Microsoft.Data.Sqlite;
+
+namespace EvreTix.SQLDAL
+{
+    /// <summary>
+    /// Runs SQL on the site's SQLite file. The callers pass SqlParameter as they did for SQL
+    /// Server; each name and value is handed on to SQLite here.
+    /// </summary>
+    public static class DBHelper
+    {
+        private static string connStr;
+
+        /// <summary>Points the data layer at the file, creating it from the schema when it does not exist yet.</summary>
+        public static void Init(string dbPath, string schemaPath)
+        {
+            bool create = !File.Exists(dbPath);
+            Directory.CreateDirectory(Path.GetDirectoryName(dbPath));
+            connStr = new SqliteConnectionStringBuilder { DataSource = dbPath }.ToString();
+            if (create) { ExecuteNonQuery(File.ReadAllText(schemaPath)); }
+        }
+
+        private static T Run<T>(string sql, IEnumerable<SqlParameter> sp, Func<SqliteCommand, T> exec)
+        {
+            using (SqliteConnection conn = new SqliteConnection(connStr))
+            {
+                conn.Open();
+                using (SqliteCommand cmd = new SqliteCommand(sql, conn))
+                {
+                    foreach (SqlParameter p in sp ?? new SqlParameter[0])
+                    {
+                        cmd.Parameters.AddWithValue("@" + p.ParameterName.TrimStart('@'), ToDB(p.Value));
+                    }
+                    return exec(cmd);
+                }
+            }
+        }
+
+        private static object ToDB(object value)
+        {
+            if (value == null) { return DBNull.Value; }
+            if (value is DateTime) { return ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss"); }
+            return value;
+        }
+
+        public static DataTable ExecuteTable(string sql, IEnumerable<SqlParameter> sp = null)
+        {
+            return Run(sql, sp, cmd =>
+            {
+                DataTable dt = new DataTable();
+                using (SqliteDataReader reader = cmd.ExecuteReader())
+                {
+                    for (int i = 0; i < reader.FieldCount; i++) { dt.Columns.Add(reader.GetName(i), typeof(object)); }
+                    while (reader.Read())
+                    {
+                        object[] values = new object[reader.FieldCount];
+                        reader.GetValues(values);
+                        dt.Rows.Add(values);
+                    }
+                }
+                return dt;
+            });
+        }
+
+        public static int ExecuteNonQuery(string sql, IEnumerable<SqlParameter> sp = null)
+        {
+            return Run(sql, sp, cmd => cmd.ExecuteNonQuery());
+        }
+
+        public static object ExecuteScalar(string sql, IEnumerable<SqlParameter> sp = null)
+        {
+            return Run(sql, sp, cmd => cmd.ExecuteScalar());
+        }
+    }
+}

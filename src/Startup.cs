@@ -1,0 +1,81 @@
+using System.Linq;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Authentication.Cookies;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.AspNetCore.Mvc.ApplicationModels;
+using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
+using EvreTix.BLL;
+using EvreTix.Common;
+using EvreTix.SQLDAL;
+
+namespace LorreTor
+{
+    public class Startup
+    {
+        private readonly IConfiguration config;
+        public Startup(IConfiguration config) { this.config = config; }
+
+        public void ConfigureServices(IServiceCollection services)
+        {
+            services.AddControllersWithViews(o => o.Conventions.Add(new AdminFolderRoute()));
+            services.AddAuthentication(CookieAuthenticationDefaults.AuthenticationScheme).AddCookie(o =>
+            {
+                // An admin page sends an anonymous or non-admin visitor to the admin log-in, any
+                // other page to the user log-in.
+                o.Events.OnRedirectToLogin = o.Events.OnRedirectToAccessDenied = ctx =>
+                {
+                    string login = ctx.Request.Path.StartsWithSegments("/Admin") ? "/Admin/Login" : "/User/Login";
+                    ctx.Response.Redirect(login + "?ReturnUrl=" + System.Uri.EscapeDataString(ctx.Request.Path + ctx.Request.QueryString));
+                    return Task.CompletedTask;
+                };
+            });
+            services.AddAuthorization(o =>
+            {
+                o.AddPolicy("Admin", p => p.RequireClaim(B_Admin.Claim));
+                o.AddPolicy("User", p => p.RequireClaim(B_User.Claim));
+                o.AddPolicy("Plat", p => p.RequireClaim(B_User.Claim));
+            });
+        }
+
+        public void Configure(IApplicationBuilder app, IWebHostEnvironment env)
+        {
+            function.ContentRoot = env.ContentRootPath;
+            DBHelper.Init(function.VToP(config["Database"]), function.VToP("/App_Data/schema.sql"));
+            app.UseStaticFiles();
+            app.UseRouting();
+            app.UseAuthentication();
+            app.UseAuthorization();
+            app.UseEndpoints(e =>
+            {
+                e.MapControllerRoute("areas", "{area:exists}/{controller=Home}/{action=Index}/{id?}");
+                e.MapControllerRoute("default", "{controller=Home}/{action=Index}/{id?}");
+            });
+        }
+    }
+
+    /// <summary>
+    /// A controller in a sub-namespace of LorreTor.Areas.Admin.Controllers (User, Shop, ...) is
+    /// reached at /Admin/{Folder}/{Controller}/{Action}; actions with their own route keep it.
+    /// </summary>
+    public class AdminFolderRoute : IControllerModelConvention
+    {
+        private const string Root = "LorreTor.Areas.Admin.Controllers.";
+
+        public void Apply(ControllerModel controller)
+        {
+            string ns = controller.ControllerType.Namespace;
+            if (!ns.StartsWith(Root) || !controller.RouteValues.ContainsKey("area")) { return; }
+            string prefix = "Admin/" + ns.Substring(Root.Length).Replace('.', '/') + "/" + controller.ControllerName + "/";
+            foreach (ActionModel action in controller.Actions)
+            {
+                foreach (SelectorModel selector in action.Selectors.Where(s => s.AttributeRouteModel == null))
+                {
+                    selector.AttributeRouteModel = new AttributeRouteModel(new RouteAttribute(prefix + action.ActionName + "/{id?}"));
+                }
+            }
+        }
+    }
+}
