@@ -1,4 +1,6 @@
 using System.Linq;
+using System.Text.Encodings.Web;
+using System.Text.Unicode;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Authentication.Cookies;
 using Microsoft.AspNetCore.Builder;
@@ -7,6 +9,7 @@ using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Mvc.ApplicationModels;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.WebEncoders;
 using EvreTix.BLL;
 using EvreTix.Common;
 using EvreTix.SQLDAL;
@@ -20,6 +23,8 @@ namespace LorreTor
 
         public void ConfigureServices(IServiceCollection services)
         {
+            // Chinese text is written as it is, not as character references.
+            services.Configure<WebEncoderOptions>(o => o.TextEncoderSettings = new TextEncoderSettings(UnicodeRanges.All));
             services.AddControllersWithViews(o => o.Conventions.Add(new AdminFolderRoute()));
             services.AddAuthentication(CookieAuthenticationDefaults.AuthenticationScheme).AddCookie(o =>
             {

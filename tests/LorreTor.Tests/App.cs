@@ -1,0 +1,61 @@
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Mvc.Testing;
+using Microsoft.AspNetCore.TestHost;
+using Microsoft.Extensions.Configuration;
+using EvreTix.Common;
+using EvreTix.Model;
+using EvreTix.SQLDAL;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace LorreTor.Tests
+{
+    /// <summary>The site on a fresh database of its own, shared by all tests.</summary>
+    public class Site : WebApplicationFactory<Program>
+    {
+        public static readonly Site App = new Site();
+
+        protected override void ConfigureWebHost(IWebHostBuilder builder)
+        {
+            builder.UseSolutionRelativeContentRoot("src", AppContext.BaseDirectory, "*.slnx");
+            string db = "App_Data/test-" + Guid.NewGuid().ToString("N") + ".db";
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => System.IO.File.Delete(function.VToP(db));
+            builder.ConfigureAppConfiguration(c => c.AddInMemoryCollection(new Dictionary<string, string> { { "Database", db } }));
+        }
+
+        /// <summary>A client that keeps its cookies and does not follow redirects.</summary>
+        public static HttpClient Client()
+        {
+            return App.CreateClient(new WebApplicationFactoryClientOptions { AllowAutoRedirect = false });
+        }
+
+        public static Task<HttpResponseMessage> Post(HttpClient client, string url, params string[] pairs)
+        {
+            var form = new List<KeyValuePair<string, string>>();
+            for (int i = 0; i < pairs.Length; i += 2) { form.Add(new KeyValuePair<string, string>(pairs[i], pairs[i + 1])); }
+            return client.PostAsync(url, new FormUrlEncodedContent(form));
+        }
+
+        /// <summary>A client logged in at /Admin/Login as the seeded super admin.</summary>
+        public static async Task<HttpClient> Admin()
+        {
+            HttpClient client = Client();
+            await Post(client, "/Admin/Login", "name", "admin", "password", "admin888");
+            return client;
+        }
+
+        /// <summary>Inserts a model's row, as the parts of the program outside this one would.</summary>
+        public static int Insert(M_Base model)
+        {
+            App.CreateClient().Dispose();
+            return DBCenter.Insert(model);
+        }
+
+        public static string MD5(string text) { return StringHelper.MD5(text); }
+    }
+}
