@@ -25,10 +25,13 @@ namespace LorreTor.Ctrl
             }
         }
 
-        /// <summary>The named value from the route, then the query, then the form; "" when absent.</summary>
+        /// <summary>
+        /// The named value from the route, then the query, then the form; "" when absent. The
+        /// route's area, controller and action are not parameters: "action" is the posted one.
+        /// </summary>
         public string GetParam(string name)
         {
-            object route = RouteData.Values[name];
+            object route = name == "area" || name == "controller" || name == "action" ? null : RouteData.Values[name];
             if (route != null) { return route.ToString(); }
             if (Request.Query.ContainsKey(name)) { return Request.Query[name]; }
             if (Request.HasFormContentType && Request.Form.ContainsKey(name)) { return Request.Form[name]; }

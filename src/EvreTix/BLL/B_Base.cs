@@ -1,8 +1,10 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using EvreTix.Common;
 using EvreTix.Model;
 using EvreTix.SQLDAL;
+using EvreTix.SQLDAL.SQL;
 
 namespace EvreTix.BLL
 {
@@ -24,6 +26,34 @@ namespace EvreTix.BLL
         {
             DataTable dt = DBCenter.Sel(TbName, where, "", sp);
             return dt.Rows.Count < 1 ? null : new T().GetModelFromReader(dt.Rows[0]);
+        }
+
+        /// <summary>A page of the rows whose Status is the filter's status.</summary>
+        public virtual PageSetting SelPage(int cpage, int psize, Com_Filter filter)
+        {
+            List<SqlParameter> sp = new List<SqlParameter>();
+            return SelPage(cpage, psize, And("1=1", sp, "Status=@status", "status", filter.status), sp);
+        }
+
+        protected PageSetting SelPage(int cpage, int psize, string where, List<SqlParameter> sp)
+        {
+            PageSetting setting = PageSetting.Single(cpage, psize, TbName, PK, where, "", sp);
+            DBCenter.SelPage(setting);
+            return setting;
+        }
+
+        /// <summary>Adds the condition with its parameter, unless the value is empty or -100 (all).</summary>
+        protected static string And(string where, List<SqlParameter> sp, string condition, string name, object value)
+        {
+            if (string.IsNullOrEmpty(value as string) || (string)value == "-100") { return where; }
+            sp.Add(new SqlParameter(name, value));
+            return where + " AND " + condition;
+        }
+
+        /// <summary>Deletes the rows of the ids, when they pass SafeSC.CheckIDS.</summary>
+        public bool Del(string ids)
+        {
+            return SafeSC.CheckIDS(ids) && DBCenter.DelByIDS(TbName, PK, ids);
         }
 
         public bool UpdateByID(T model)

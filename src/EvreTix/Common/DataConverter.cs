@@ -10,6 +10,12 @@ namespace EvreTix.Common
             int result;
             return int.TryParse(Convert.ToString(value), out result) ? result : 0;
         }
+
+        public static DateTime CDate(object value)
+        {
+            DateTime result;
+            return DateTime.TryParse(Convert.ToString(value), out result) ? result : DateTime.MinValue;
+        }
     }
 
     /// <summary>The same conversions under the shorter name.</summary>

@@ -6,18 +6,12 @@ using EvreTix.Model;
 using EvreTix.SQLDAL;
 using EvreTix.BLL;
 using EvreTix.Common;
-using EvreTix.BLL.Attri;
-using EvreTix.BLL.Location;
-using EvreTix.BLL.AuditPara;
 using EvreTix.BLL.Extend;
 using LorreTor.Ctrl;
-using EvreTix.BLL.Message;
 using Microsoft.AspNetCore.Hosting;
 using Newtonsoft.Json;
 using EvreTix.Components;
 using EvreTix.Model.Extend;
-using EvreTix.Model.Loction;
-using EvreTix.BLL.User;
 using EvreTix.SQLDAL.SQL;
 
 namespace LorreTor.Areas.Admin.Controllers

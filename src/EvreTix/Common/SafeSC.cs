@@ -1,0 +1,13 @@
+using System.Text.RegularExpressions;
+
+namespace EvreTix.Common
+{
+    public static class SafeSC
+    {
+        /// <summary>True when ids is a comma separated list of whole numbers, so it may stand in an IN list.</summary>
+        public static bool CheckIDS(string ids)
+        {
+            return !string.IsNullOrEmpty(ids) && Regex.IsMatch(ids, @"^-?\d+(,-?\d+)*$");
+        }
+    }
+}

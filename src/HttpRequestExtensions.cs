@@ -1,0 +1,13 @@
+using Microsoft.AspNetCore.Http;
+
+namespace LorreTor
+{
+    public static class HttpRequestExtensions
+    {
+        /// <summary>True for a request sent by script (X-Requested-With: XMLHttpRequest).</summary>
+        public static bool IsAjax(this HttpRequest request)
+        {
+            return request.Headers["X-Requested-With"] == "XMLHttpRequest";
+        }
+    }
+}
