@@ -12,6 +12,13 @@ CREATE TABLE ZL_User (
     UserName TEXT NOT NULL DEFAULT '',
     UserPwd TEXT NOT NULL DEFAULT ''
 );
+-- The permissions of a role: each group holds its codes, comma separated.
+CREATE TABLE ZL_ARoleAuth (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Rid INTEGER NOT NULL DEFAULT 0,
+    model TEXT, content TEXT, shop TEXT, page TEXT, exam TEXT, user TEXT,
+    system TEXT, office TEXT, portable TEXT, sites TEXT, other TEXT, extend TEXT
+);
 -- The super admin: admin / admin888 (the password is kept as its MD5).
 INSERT INTO ZL_Manager (AdminName, AdminPassword, AdminRole, LastModifyPasswordTime)
 VALUES ('admin', '7fef6171469e80d32c0559f88b377245', '1', '2026-01-01 00:00:00');
