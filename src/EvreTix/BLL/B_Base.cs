@@ -43,9 +43,9 @@ namespace EvreTix.BLL
         }
 
         /// <summary>Adds the condition with its parameter, unless the value is empty or -100 (all).</summary>
-        protected static string And(string where, List<SqlParameter> sp, string condition, string name, object value)
+        protected static string And(string where, List<SqlParameter> sp, string condition, string name, string value)
         {
-            if (string.IsNullOrEmpty(value as string) || (string)value == "-100") { return where; }
+            if (string.IsNullOrEmpty(value) || value == "-100") { return where; }
             sp.Add(new SqlParameter(name, value));
             return where + " AND " + condition;
         }

@@ -22,16 +22,16 @@ namespace EvreTix.BLL
         {
             var claims = ctx.User.Claims.Where(c => c.Type != type).ToList();
             if (id > 0) { claims.Add(new Claim(type, id.ToString())); }
+            var principal = new ClaimsPrincipal(new ClaimsIdentity(claims, CookieAuthenticationDefaults.AuthenticationScheme));
             if (claims.Count < 1)
             {
                 ctx.SignOutAsync(CookieAuthenticationDefaults.AuthenticationScheme).GetAwaiter().GetResult();
             }
             else
             {
-                var identity = new ClaimsIdentity(claims, CookieAuthenticationDefaults.AuthenticationScheme);
-                ctx.SignInAsync(CookieAuthenticationDefaults.AuthenticationScheme, new ClaimsPrincipal(identity)).GetAwaiter().GetResult();
+                ctx.SignInAsync(CookieAuthenticationDefaults.AuthenticationScheme, principal).GetAwaiter().GetResult();
             }
-            ctx.User = new ClaimsPrincipal(new ClaimsIdentity(claims, CookieAuthenticationDefaults.AuthenticationScheme));
+            ctx.User = principal;
         }
     }
 }
