@@ -1,4 +1,7 @@
+using System;
+using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using System.Text.Encodings.Web;
 using System.Text.Unicode;
 using System.Threading.Tasks;
@@ -7,10 +10,12 @@ using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Mvc.ApplicationModels;
+using Microsoft.AspNetCore.Mvc.ModelBinding;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.WebEncoders;
 using EvreTix.BLL;
+using EvreTix.Model;
 using EvreTix.Common;
 using EvreTix.SQLDAL;
 
@@ -25,7 +30,11 @@ namespace LorreTor
         {
             // Chinese text is written as it is, not as character references.
             services.Configure<WebEncoderOptions>(o => o.TextEncoderSettings = new TextEncoderSettings(UnicodeRanges.All));
-            services.AddControllersWithViews(o => o.Conventions.Add(new AdminFolderRoute()));
+            services.AddControllersWithViews(o =>
+            {
+                o.Conventions.Add(new AdminFolderRoute());
+                o.ModelBinderProviders.Insert(0, new ModelFieldBinder());
+            });
             services.AddAuthentication(CookieAuthenticationDefaults.AuthenticationScheme).AddCookie(o =>
             {
                 // An admin page sends an anonymous or non-admin visitor to the admin log-in, any
@@ -81,6 +90,32 @@ namespace LorreTor
                     selector.AttributeRouteModel = new AttributeRouteModel(new RouteAttribute(prefix + action.ActionName + "/{id?}"));
                 }
             }
+        }
+    }
+
+    /// <summary>
+    /// Binds an action's M_ model from the request: its columns are fields, which MVC's own
+    /// binding leaves alone. A value that does not convert leaves the field as it is.
+    /// </summary>
+    public class ModelFieldBinder : IModelBinderProvider, IModelBinder
+    {
+        public IModelBinder GetBinder(ModelBinderProviderContext context)
+        {
+            return typeof(M_Base).IsAssignableFrom(context.Metadata.ModelType) ? this : null;
+        }
+
+        public Task BindModelAsync(ModelBindingContext context)
+        {
+            M_Base model = (M_Base)Activator.CreateInstance(context.ModelType);
+            foreach (FieldInfo f in model.Columns())
+            {
+                ValueProviderResult value = context.ValueProvider.GetValue(f.Name);
+                if (value == ValueProviderResult.None) { continue; }
+                try { f.SetValue(model, Convert.ChangeType(value.FirstValue, f.FieldType, CultureInfo.InvariantCulture)); }
+                catch (FormatException) { }
+            }
+            context.Result = ModelBindingResult.Success(model);
+            return Task.CompletedTask;
         }
     }
 }

@@ -59,3 +59,27 @@ CREATE TABLE ZL_BiaoCalc_UserFiles (
     Level INTEGER NOT NULL DEFAULT 0,
     ExpireTime TEXT
 );
+-- The platform: the company of a user, projects with their kanban cards, and tasks.
+CREATE TABLE ZL_User_Plat (
+    UserID INTEGER PRIMARY KEY,
+    CompName TEXT NOT NULL DEFAULT ''
+);
+CREATE VIEW ZL_User_PlatView AS
+SELECT A.UserID, A.UserName, B.CompName FROM ZL_User A LEFT JOIN ZL_User_Plat B ON A.UserID = B.UserID;
+CREATE TABLE ZL_Project (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    ProName TEXT, UserID INTEGER, UserName TEXT, Principal TEXT, Participant TEXT, Status INTEGER,
+    Color TEXT, Synopsis TEXT, Content TEXT, Files TEXT, Thumbnail TEXT, Photos TEXT, Class INTEGER,
+    Recommend INTEGER, Source TEXT, Comment TEXT, CreaeTime TEXT, StartDate TEXT, EndDate TEXT
+);
+CREATE TABLE ZL_Project_board (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    ProID INTEGER, UserID INTEGER, UserName TEXT, Principal TEXT, Participant TEXT, Status INTEGER,
+    Color TEXT, Title TEXT, CreaeTime TEXT, Synopsis TEXT, Content TEXT, Files TEXT, Thumbnail TEXT,
+    Photos TEXT, Class INTEGER, Recommend INTEGER, Source TEXT, Comment TEXT, StartDate TEXT, EndDate TEXT
+);
+CREATE TABLE ZL_Plat_Task (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    TaskName TEXT, TaskContent TEXT, LeaderIDS TEXT, PartTakeIDS TEXT, Color TEXT, EndTime TEXT,
+    CreateUser INTEGER, CreateUName TEXT, CreateTime TEXT
+);

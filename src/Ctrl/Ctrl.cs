@@ -55,9 +55,10 @@ namespace LorreTor.Ctrl
         private B_User _buser;
         public B_User buser { get { return _buser ?? (_buser = new B_User(HttpContext)); } }
 
-        /// <summary>The message page, with a link to url when one is given.</summary>
-        public IActionResult WriteErr(string msg, string url = "")
+        /// <summary>The message page, with a link to url when one is given, and title as its heading when given.</summary>
+        public IActionResult WriteErr(string msg, string url = "", string title = "")
         {
+            ViewBag.Title = title;
             return Message(msg, url, false);
         }
 

@@ -49,6 +49,16 @@ namespace LorreTor.Tests
             return client;
         }
 
+        /// <summary>A client logged in at /User/Login as a new user, and the user's id.</summary>
+        public static async Task<(HttpClient, int)> User()
+        {
+            string name = "u" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            int id = Insert(new M_UserInfo { UserName = name, UserPwd = MD5("pass12") });
+            HttpClient client = Client();
+            await Post(client, "/User/Login", "name", name, "password", "pass12");
+            return (client, id);
+        }
+
         /// <summary>Inserts a model's row, as the parts of the program outside this one would.</summary>
         public static int Insert(M_Base model)
         {

@@ -56,6 +56,16 @@ namespace EvreTix.BLL
             return SafeSC.CheckIDS(ids) && DBCenter.DelByIDS(TbName, PK, ids);
         }
 
+        public bool Del(int id)
+        {
+            return Del(id.ToString());
+        }
+
+        public int Insert(T model)
+        {
+            return DBCenter.Insert(model);
+        }
+
         public bool UpdateByID(T model)
         {
             return DBCenter.UpdateByID(model, (int)model.GetType().GetField(PK).GetValue(model));

@@ -6,5 +6,6 @@ namespace EvreTix.BLL
         public string status;
         public string type;
         public string skey;
+        public string uids;
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Common;
 using System.Data.SqlClient;
 using System.Globalization;
 using System.Linq;
@@ -34,10 +35,22 @@ namespace EvreTix.Model
         /// <summary>Sets each column the row holds, converted to the field's type; a NULL leaves the default.</summary>
         public static T GetModelFromReader<T>(this T model, DataRow dr) where T : M_Base
         {
+            return Fill(model, name => dr.Table.Columns.Contains(name) ? dr[name] : DBNull.Value);
+        }
+
+        /// <summary>Sets each column of the reader's current row, as for a DataRow.</summary>
+        public static T GetModelFromReader<T>(this T model, DbDataReader dr) where T : M_Base
+        {
+            return Fill(model, name => Enumerable.Range(0, dr.FieldCount).Where(i => dr.GetName(i) == name).Select(i => dr[i]).FirstOrDefault() ?? DBNull.Value);
+        }
+
+        private static T Fill<T>(T model, Func<string, object> value) where T : M_Base
+        {
             foreach (FieldInfo f in model.Columns())
             {
-                if (!dr.Table.Columns.Contains(f.Name) || dr[f.Name] == DBNull.Value) { continue; }
-                f.SetValue(model, Convert.ChangeType(dr[f.Name], f.FieldType, CultureInfo.InvariantCulture));
+                object v = value(f.Name);
+                if (v == DBNull.Value) { continue; }
+                f.SetValue(model, Convert.ChangeType(v, f.FieldType, CultureInfo.InvariantCulture));
             }
             return model;
         }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Common;
 using System.Data.SqlClient;
 using System.Linq;
 using EvreTix.Model;
@@ -22,6 +23,12 @@ namespace EvreTix.SQLDAL
             return SelWithField(table, "*", where, order, sp);
         }
 
+        /// <summary>The rows as a reader that needs no open connection.</summary>
+        public static DbDataReader SelReturnReader(string table, string where, SqlParameter[] sp)
+        {
+            return Sel(table, where, "", sp?.ToList()).CreateDataReader();
+        }
+
         public static DataTable SelWithField(string table, string fields, string where = "", string order = "", List<SqlParameter> sp = null)
         {
             string sql = "SELECT " + fields + " FROM " + table + Where(where);
@@ -37,6 +44,11 @@ namespace EvreTix.SQLDAL
         public static bool DelByWhere(string table, string where, List<SqlParameter> sp = null)
         {
             return DBHelper.ExecuteNonQuery("DELETE FROM " + table + Where(where), sp) > 0;
+        }
+
+        public static bool Del(string table, string pk, int id)
+        {
+            return DelByWhere(table, pk + "=@id", new List<SqlParameter> { new SqlParameter("id", id) });
         }
 
         /// <summary>The ids must have passed SafeSC.CheckIDS: they are placed in the IN list as they are.</summary>

@@ -1,17 +1,11 @@
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using EvreTix.BLL;
-using EvreTix.BLL.API;
 using EvreTix.BLL.Plat;
-using EvreTix.BLL.Template;
 using EvreTix.Model;
-using EvreTix.Model.Content;
 using EvreTix.Model.Plat;
-using EvreTix.Model.Template;
-using EvreTix.Model.Tuan;
 using EvreTix.SQLDAL;
 using LorreTor.Ctrl;
-using LorreTor.Models;
 
 namespace LorreTor.Areas.Plat.Controllers
 {
