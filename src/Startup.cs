@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text.Encodings.Web;
@@ -57,7 +58,8 @@ namespace LorreTor
         public void Configure(IApplicationBuilder app, IWebHostEnvironment env)
         {
             function.ContentRoot = env.ContentRootPath;
-            DBHelper.Init(function.VToP(config["Database"]), function.VToP("/App_Data/schema.sql"));
+            function.WebRoot = env.WebRootPath;
+            DBHelper.Init(Path.Combine(env.ContentRootPath, config["Database"].TrimStart('/')), Path.Combine(env.ContentRootPath, "App_Data/schema.sql"));
             app.UseStaticFiles();
             app.UseRouting();
             app.UseAuthentication();

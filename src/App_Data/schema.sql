@@ -10,14 +10,16 @@ CREATE TABLE ZL_Manager (
 CREATE TABLE ZL_User (
     UserID INTEGER PRIMARY KEY AUTOINCREMENT,
     UserName TEXT NOT NULL DEFAULT '',
-    UserPwd TEXT NOT NULL DEFAULT ''
+    UserPwd TEXT NOT NULL DEFAULT '',
+    Purse REAL NOT NULL DEFAULT 0
 );
 -- The permissions of a role: each group holds its codes, comma separated.
 CREATE TABLE ZL_ARoleAuth (
     ID INTEGER PRIMARY KEY AUTOINCREMENT,
     Rid INTEGER NOT NULL DEFAULT 0,
     model TEXT, content TEXT, shop TEXT, page TEXT, exam TEXT, user TEXT,
-    system TEXT, office TEXT, portable TEXT, sites TEXT, other TEXT, extend TEXT
+    system TEXT, office TEXT, portable TEXT, sites TEXT, other TEXT, extend TEXT,
+    AdminID INTEGER NOT NULL DEFAULT 0
 );
 -- The super admin: admin / admin888 (the password is kept as its MD5).
 INSERT INTO ZL_Manager (AdminName, AdminPassword, AdminRole, LastModifyPasswordTime)
@@ -82,4 +84,44 @@ CREATE TABLE ZL_Plat_Task (
     ID INTEGER PRIMARY KEY AUTOINCREMENT,
     TaskName TEXT, TaskContent TEXT, LeaderIDS TEXT, PartTakeIDS TEXT, Color TEXT, EndTime TEXT,
     CreateUser INTEGER, CreateUName TEXT, CreateTime TEXT
+);
+-- Roles of users and admins; role 1 is the super admin.
+CREATE TABLE ZL_Role (
+    RoleID INTEGER PRIMARY KEY AUTOINCREMENT,
+    RoleName TEXT, Description TEXT, ZType TEXT
+);
+INSERT INTO ZL_Role (RoleID, RoleName, Description, ZType) VALUES (1, '超级管理员', '', 'admin');
+CREATE TABLE ZL_User_Level (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Alias TEXT, PointRate INTEGER, Image TEXT, Remark TEXT
+);
+CREATE TABLE ZL_User_RealNameAuth (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    UserID INTEGER, RealName TEXT, IDCard TEXT, Status INTEGER NOT NULL DEFAULT 0, CDate TEXT
+);
+CREATE TABLE ZL_UserExpHis (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    UserID INTEGER, ScoreType INTEGER, Score REAL, SourceType INTEGER, Detail TEXT, HisTime TEXT
+);
+CREATE TABLE ZL_PrizeTaskLog (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    UserID INTEGER, TaskKey TEXT, IP TEXT, CDate TEXT
+);
+CREATE TABLE ZL_User_Cash (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    UserID INTEGER, UserName TEXT, money REAL, WithDrawFee REAL, yState INTEGER NOT NULL DEFAULT 0,
+    sTime TEXT, eTime TEXT, Result TEXT, ResultImg TEXT, AdminID INTEGER
+);
+CREATE TABLE ZL_User_Bank (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    UserID INTEGER, PeopleName TEXT, CardNum TEXT, CardType TEXT, BankName TEXT, Status INTEGER NOT NULL DEFAULT 0
+);
+CREATE TABLE ZL_User_Promo (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    PUserID INTEGER, UserID INTEGER, UserName TEXT, Mode TEXT, CDate TEXT
+);
+CREATE TABLE ZL_Message (
+    MsgID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Title TEXT, Content TEXT, Sender INTEGER, UserName TEXT, Incept TEXT, CCUser TEXT, Attachment TEXT,
+    Savedata INTEGER NOT NULL DEFAULT 0, status INTEGER NOT NULL DEFAULT 0, PostDate TEXT
 );

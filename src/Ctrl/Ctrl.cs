@@ -75,8 +75,15 @@ namespace LorreTor.Ctrl
             return View("~/Views/Shared/Message.cshtml");
         }
 
+        /// <summary>A page that is only the script.</summary>
+        public ContentResult JavaScript(string script)
+        {
+            return Content(script, "text/html; charset=utf-8");
+        }
+
         public override ViewResult View(string viewName, object model)
         {
+            ViewData["ViewDir"] = ViewDir;
             return base.View(InViewDir(viewName, true), model);
         }
 

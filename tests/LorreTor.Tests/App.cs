@@ -24,7 +24,7 @@ namespace LorreTor.Tests
         {
             builder.UseSolutionRelativeContentRoot("src", AppContext.BaseDirectory, "*.slnx");
             string db = "App_Data/test-" + Guid.NewGuid().ToString("N") + ".db";
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => System.IO.File.Delete(function.VToP(db));
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => System.IO.File.Delete(System.IO.Path.Combine(function.ContentRoot, db));
             builder.ConfigureAppConfiguration(c => c.AddInMemoryCollection(new Dictionary<string, string> { { "Database", db } }));
         }
 
@@ -39,6 +39,12 @@ namespace LorreTor.Tests
             var form = new List<KeyValuePair<string, string>>();
             for (int i = 0; i < pairs.Length; i += 2) { form.Add(new KeyValuePair<string, string>(pairs[i], pairs[i + 1])); }
             return client.PostAsync(url, new FormUrlEncodedContent(form));
+        }
+
+        /// <summary>The text that a post answers.</summary>
+        public static async Task<string> Api(HttpClient client, string url, params string[] pairs)
+        {
+            return await (await Post(client, url, pairs)).Content.ReadAsStringAsync();
         }
 
         /// <summary>A client logged in at /Admin/Login as the seeded super admin.</summary>

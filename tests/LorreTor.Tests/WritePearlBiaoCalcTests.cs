@@ -12,11 +12,6 @@ namespace LorreTor.Tests
 {
     public class WritePearlBiaoCalcTests
     {
-        private static async Task<string> Api(HttpClient admin, string url, params string[] pairs)
-        {
-            return await (await Site.Post(admin, url, pairs)).Content.ReadAsStringAsync();
-        }
-
         [Theory]
         [InlineData("/Admin/WritePearl/Default", "/Admin/WritePearl/Copybook_API")]
         [InlineData("/Admin/WritePearl/Manuscripts", "/Admin/WritePearl/Manuscripts_API")]
@@ -45,13 +40,13 @@ namespace LorreTor.Tests
             Assert.Contains("value=\"" + off + "\"", partial);
 
             string ids = on + "," + off;
-            Assert.Equal("1", await Api(admin, api, "action", "disable", "ids", ids));
+            Assert.Equal("1", await Site.Api(admin, api, "action", "disable", "ids", ids));
             Assert.Equal(2, DBCenter.Sel(Row(0).TbName, $"ID IN ({ids}) AND Status=-1").Rows.Count);
-            Assert.Equal("1", await Api(admin, api, "action", "enable", "ids", ids + ") OR (1=1"));
+            Assert.Equal("1", await Site.Api(admin, api, "action", "enable", "ids", ids + ") OR (1=1"));
             Assert.Equal(2, DBCenter.Sel(Row(0).TbName, $"ID IN ({ids}) AND Status=-1").Rows.Count);
-            Assert.Equal("1", await Api(admin, api, "action", "enable", "ids", ids));
+            Assert.Equal("1", await Site.Api(admin, api, "action", "enable", "ids", ids));
             Assert.Equal(2, DBCenter.Sel(Row(0).TbName, $"ID IN ({ids}) AND Status=0").Rows.Count);
-            Assert.Equal("1", await Api(admin, api, "action", "del", "ids", ids));
+            Assert.Equal("1", await Site.Api(admin, api, "action", "del", "ids", ids));
             Assert.Equal(0, DBCenter.Sel(Row(0).TbName, $"ID IN ({ids})").Rows.Count);
         }
 
@@ -60,7 +55,7 @@ namespace LorreTor.Tests
         {
             int id = Site.Insert(new M_WriteManuscripts { Name = "words" });
             DBHelper.ExecuteNonQuery($"INSERT INTO ZL_Write_Word (ManuscriptsId) VALUES ({id}),({id}),({id + 1000})");
-            await Api(await Site.Admin(), "/Admin/WritePearl/Manuscripts_API", "action", "del", "ids", id.ToString());
+            await Site.Api(await Site.Admin(), "/Admin/WritePearl/Manuscripts_API", "action", "del", "ids", id.ToString());
             Assert.Equal(0, DBCenter.Sel("ZL_Write_Word", $"ManuscriptsId={id}").Rows.Count);
             Assert.Equal(1, DBCenter.Sel("ZL_Write_Word", $"ManuscriptsId={id + 1000}").Rows.Count);
         }
@@ -71,7 +66,7 @@ namespace LorreTor.Tests
             int id = Site.Insert(new M_WriteCopybook { Name = "old", Content = "c" });
             HttpClient admin = await Site.Admin();
             Task<string> Save(string name, string content, string remarks, int ID = 0) =>
-                Api(admin, "/Admin/WritePearl/CopybookAdd_Submit", "ID", (ID == 0 ? id : ID).ToString(), "Name_T", name, "Content_T", content, "Remarks_T", remarks);
+                Site.Api(admin, "/Admin/WritePearl/CopybookAdd_Submit", "ID", (ID == 0 ? id : ID).ToString(), "Name_T", name, "Content_T", content, "Remarks_T", remarks);
             Assert.Contains("名称不能为空", await Save("  ", "c", ""));
             Assert.Contains("名称最长15个字", await Save(new string('字', 16), "c", ""));
             Assert.Contains("内容不能为空", await Save("n", " ", ""));
@@ -90,9 +85,9 @@ namespace LorreTor.Tests
         {
             int id = Site.Insert(new M_WriteManuscripts { Name = "old" });
             HttpClient admin = await Site.Admin();
-            Assert.Contains("名称最长15个字", await Api(admin, "/Admin/WritePearl/ManuscriptsAdd_Submit", "ID", id.ToString(), "Name_T", new string('a', 16), "Remarks_T", ""));
+            Assert.Contains("名称最长15个字", await Site.Api(admin, "/Admin/WritePearl/ManuscriptsAdd_Submit", "ID", id.ToString(), "Name_T", new string('a', 16), "Remarks_T", ""));
             Assert.Contains("文稿不存在", await admin.GetStringAsync("/Admin/WritePearl/ManuscriptsAdd?id=" + (id + 1000)));
-            Assert.Contains("操作成功", await Api(admin, "/Admin/WritePearl/ManuscriptsAdd_Submit", "ID", id.ToString(), "Name_T", "新", "Remarks_T", "r"));
+            Assert.Contains("操作成功", await Site.Api(admin, "/Admin/WritePearl/ManuscriptsAdd_Submit", "ID", id.ToString(), "Name_T", "新", "Remarks_T", "r"));
             Assert.Equal("r", new B_WriteManuscripts().SelReturnModel(id).Remarks);
         }
 
@@ -126,12 +121,12 @@ namespace LorreTor.Tests
 
             string api = "/Admin/" + ctrl + "/UserFiles_API", ids = a + "," + b;
             DateTime Expiry(int id) => DateTime.Parse((string)DBCenter.Sel(File(0, "2000-01-01").TbName, "ID=" + id).Rows[0]["ExpireTime"]);
-            Assert.Equal("-1", await Api(admin, api, "action", "renewal", "ids", ids, "year", "1", "month", "-1", "day", "0"));
+            Assert.Equal("-1", await Site.Api(admin, api, "action", "renewal", "ids", ids, "year", "1", "month", "-1", "day", "0"));
             Assert.Equal(DateTime.Parse("2026-01-31 10:00:00"), Expiry(a));
-            Assert.Equal("1", await Api(admin, api, "action", "renewal", "ids", ids, "year", "1", "month", "1", "day", "1"));
+            Assert.Equal("1", await Site.Api(admin, api, "action", "renewal", "ids", ids, "year", "1", "month", "1", "day", "1"));
             Assert.Equal(DateTime.Parse("2027-03-01 10:00:00"), Expiry(a));
             Assert.Equal(DateTime.Parse("2026-07-16 08:30:00"), Expiry(b));
-            Assert.Equal("1", await Api(admin, api, "action", "expire", "ids", ids));
+            Assert.Equal("1", await Site.Api(admin, api, "action", "expire", "ids", ids));
             Assert.Equal(DateTime.Today.AddDays(-1).AddHours(23).AddMinutes(59).AddSeconds(59), Expiry(b));
         }
     }

@@ -16,7 +16,7 @@ namespace LorreTor.Areas.Admin
     /// "super" admits the super admin alone. Visitors who are not logged in are left to the Admin policy.
     /// </summary>
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
-    public class CMSAdminAuth : Attribute, IAuthorizationFilter
+    public class CMSAdminAuthAttribute : Attribute, IAuthorizationFilter
     {
         public string auth = "";
 

@@ -50,6 +50,20 @@ namespace EvreTix.BLL
             return where + " AND " + condition;
         }
 
+        /// <summary>The value as a LIKE pattern that holds it, or "" for an empty value.</summary>
+        protected static string Like(string value)
+        {
+            return string.IsNullOrEmpty(value) ? "" : "%" + value + "%";
+        }
+
+        /// <summary>Adds the filter's dates as a range on the date column.</summary>
+        protected static string DateRange(string where, List<SqlParameter> sp, string column, Com_Filter filter)
+        {
+            string Day(string date, int add) { return string.IsNullOrEmpty(date) ? "" : DataConvert.CDate(date).Date.AddDays(add).ToString("yyyy-MM-dd HH:mm:ss"); }
+            where = And(where, sp, column + ">=@sdate", "sdate", Day(filter.sdate, 0));
+            return And(where, sp, column + "<@edate", "edate", Day(filter.edate, 1));
+        }
+
         /// <summary>Deletes the rows of the ids, when they pass SafeSC.CheckIDS.</summary>
         public bool Del(string ids)
         {

@@ -1,7 +1,9 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using EvreTix.BLL.User;
 using EvreTix.Common;
 using EvreTix.Model;
+using EvreTix.SQLDAL;
 using Microsoft.AspNetCore.Http;
 
 namespace EvreTix.BLL
@@ -32,6 +34,19 @@ namespace EvreTix.BLL
         public bool CheckLogin()
         {
             return !GetLogin().IsNull;
+        }
+
+        /// <summary>The user of the name, or an empty model whose IsNull is true.</summary>
+        public M_UserInfo GetUserByName(string name)
+        {
+            return SelModel("UserName=@name", new List<SqlParameter> { new SqlParameter("name", name) }) ?? new M_UserInfo(true);
+        }
+
+        /// <summary>Adds money (less than 0 takes it) to the user's purse, and records why.</summary>
+        public bool AddMoney(int uid, double money, M_UserExpHis.SType type, string detail)
+        {
+            new B_User_ExpHis().Insert(new M_UserExpHis { UserID = uid, ScoreType = 1, Score = money, SourceType = (int)type, Detail = detail });
+            return DBCenter.UpdateSQL(TbName, "Purse=Purse+@money", "UserID=@uid", new List<SqlParameter> { new SqlParameter("money", money), new SqlParameter("uid", uid) });
         }
 
         public void ClearCookie()

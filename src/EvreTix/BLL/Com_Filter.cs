@@ -7,5 +7,13 @@ namespace EvreTix.BLL
         public string type;
         public string skey;
         public string uids;
+        /// <summary>Dates yyyy-MM-dd: from the start of sdate to the end of edate.</summary>
+        public string sdate;
+        public string edate;
+        public string rids;
+        public string orderBy;
+        public string uname;
+        public int pid;
+        public string mode;
     }
 }

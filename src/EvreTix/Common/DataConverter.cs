@@ -5,10 +5,10 @@ namespace EvreTix.Common
     /// <summary>Lenient conversions: a value that does not convert gives the type's default.</summary>
     public class DataConverter
     {
-        public static int CLng(object value)
+        public static int CLng(object value, int def = 0)
         {
             int result;
-            return int.TryParse(Convert.ToString(value), out result) ? result : 0;
+            return int.TryParse(Convert.ToString(value), out result) ? result : def;
         }
 
         public static DateTime CDate(object value)

@@ -10,7 +10,7 @@ namespace EvreTix.Components
         private static SiteSettings settings;
         private static SiteSettings Settings
         {
-            get { return settings ?? (settings = JsonSerializer.Deserialize<SiteSettings>(File.ReadAllText(function.VToP("/Config/SiteConfig.json")))); }
+            get { return settings ?? (settings = JsonSerializer.Deserialize<SiteSettings>(File.ReadAllText(Path.Combine(function.ContentRoot, "Config/SiteConfig.json")))); }
         }
         public static SiteInfo SiteInfo { get { return Settings.SiteInfo; } }
     }

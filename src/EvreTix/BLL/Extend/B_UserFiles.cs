@@ -12,7 +12,7 @@ namespace EvreTix.BLL.Extend
         {
             List<SqlParameter> sp = new List<SqlParameter>();
             string where = And("1=1", sp, "Level=@level", "level", filter.type);
-            where = And(where, sp, "UserName LIKE @skey", "skey", string.IsNullOrEmpty(filter.skey) ? "" : "%" + filter.skey + "%");
+            where = And(where, sp, "UserName LIKE @skey", "skey", Like(filter.skey));
             return SelPage(cpage, psize, where, sp);
         }
     }

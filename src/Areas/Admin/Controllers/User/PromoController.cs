@@ -3,7 +3,6 @@ using Microsoft.AspNetCore.Mvc;
 using System;
 using LorreTor.Ctrl;
 using EvreTix.BLL;
-using EvreTix.BLL.Other;
 using EvreTix.BLL.User;
 using EvreTix.Common;
 using EvreTix.Model;
@@ -22,7 +21,7 @@ namespace LorreTor.Areas.Admin.Controllers.User
     [CMSAdminAuth(auth = "user.admin")]
     public class PromoController : Ctrl_Admin
     {
-        public override string ViewDir { get { return "~/Areas/Admin/Views//User/Promo/"; } }
+        public override string ViewDir { get { return "~/Areas/Admin/Views/User/Promo/"; } }
         /// <summary>
         /// Status filter from "s"; -100 when missing or non-numeric, which the list treats as no
         /// status filter.

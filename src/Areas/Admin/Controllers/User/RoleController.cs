@@ -21,7 +21,7 @@ namespace LorreTor.Areas.Admin.Controllers.User
     [CMSAdminAuth(auth = "user.admin")]
     public class RoleController : Ctrl_Admin
     {
-        public override string ViewDir { get { return "~/Areas/Admin/Views//User/Role/"; } }
+        public override string ViewDir { get { return "~/Areas/Admin/Views/User/Role/"; } }
         private B_Role roleBll = new B_Role();
         private B_ARoleAuth authBll = new B_ARoleAuth();
         public IActionResult UserRole()
