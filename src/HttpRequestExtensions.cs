@@ -9,5 +9,16 @@ namespace LorreTor
         {
             return request.Headers["X-Requested-With"] == "XMLHttpRequest";
         }
+
+        public static bool IsAjaxRequest(this HttpRequest request)
+        {
+            return request.IsAjax();
+        }
+
+        /// <summary>The page the request came from, or "".</summary>
+        public static string Referer(this HttpRequest request)
+        {
+            return request.Headers.Referer.ToString();
+        }
     }
 }

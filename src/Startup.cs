@@ -16,6 +16,7 @@ using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.WebEncoders;
 using EvreTix.BLL;
+using EvreTix.BLL.WxPayAPI;
 using EvreTix.Model;
 using EvreTix.Common;
 using EvreTix.SQLDAL;
@@ -59,6 +60,7 @@ namespace LorreTor
         {
             function.ContentRoot = env.ContentRootPath;
             function.WebRoot = env.WebRootPath;
+            HttpService.ApiHost = config["WxPayApiHost"] ?? HttpService.ApiHost;
             DBHelper.Init(Path.Combine(env.ContentRootPath, config["Database"].TrimStart('/')), Path.Combine(env.ContentRootPath, "App_Data/schema.sql"));
             app.UseStaticFiles();
             app.UseRouting();

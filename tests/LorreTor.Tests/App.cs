@@ -1,11 +1,15 @@
 using System;
 using System.Collections.Generic;
+using System.Net;
 using System.Net.Http;
+using System.Net.Sockets;
 using System.Threading.Tasks;
+using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.AspNetCore.TestHost;
 using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
 using EvreTix.Common;
 using EvreTix.Model;
 using EvreTix.SQLDAL;
@@ -25,7 +29,32 @@ namespace LorreTor.Tests
             builder.UseSolutionRelativeContentRoot("src", AppContext.BaseDirectory, "*.slnx");
             string db = "App_Data/test-" + Guid.NewGuid().ToString("N") + ".db";
             AppDomain.CurrentDomain.ProcessExit += (s, e) => System.IO.File.Delete(System.IO.Path.Combine(function.ContentRoot, db));
-            builder.ConfigureAppConfiguration(c => c.AddInMemoryCollection(new Dictionary<string, string> { { "Database", db } }));
+            builder.ConfigureServices(s => s.AddSingleton<IStartupFilter>(new ConnectionIds()));
+            builder.ConfigureAppConfiguration(c => c.AddInMemoryCollection(new Dictionary<string, string> { { "Database", db }, { "WxPayApiHost", StartWxPay() } }));
+        }
+
+        /// <summary>Gives each request the connection id that Kestrel sets and TestServer leaves empty.</summary>
+        private class ConnectionIds : IStartupFilter
+        {
+            public Action<IApplicationBuilder> Configure(Action<IApplicationBuilder> next)
+            {
+                return app =>
+                {
+                    app.Use((ctx, then) => { ctx.Connection.Id ??= "test-connection"; return then(); });
+                    next(app);
+                };
+            }
+        }
+
+        /// <summary>Starts the WeChat Pay stand-in on a free port of this machine, and answers its address.</summary>
+        private static string StartWxPay()
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            string url = "http://localhost:" + ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            WxPayStub.Build(new[] { "--urls", url }).StartAsync().Wait();
+            return url;
         }
 
         /// <summary>A client that keeps its cookies and does not follow redirects.</summary>

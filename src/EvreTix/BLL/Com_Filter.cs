@@ -7,6 +7,7 @@ namespace EvreTix.BLL
         public string type;
         public string skey;
         public string uids;
+        public int uid;
         /// <summary>Dates yyyy-MM-dd: from the start of sdate to the end of edate.</summary>
         public string sdate;
         public string edate;

@@ -9,7 +9,7 @@ namespace EvreTix.Common
         public static string WebRoot = Path.Combine(ContentRoot, "wwwroot");
 
         /// <summary>The physical path of a site path such as ~/Config/x or /UploadFiles/x, in the web root.</summary>
-        public static string VToP(string vpath)
+        public static string VToP(this string vpath)
         {
             return Path.Combine(WebRoot, vpath.TrimStart('~', '/', '\\'));
         }

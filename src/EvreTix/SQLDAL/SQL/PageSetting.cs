@@ -13,6 +13,8 @@ namespace EvreTix.SQLDAL.SQL
     {
         public int cpage, psize, itemCount, pageCount;
         public string t1, t2, pk, on, where, order, fields;
+        /// <summary>Where a page shows the list, and the name of its list.</summary>
+        public string target, url;
         public List<SqlParameter> sp;
         public DataTable dt = new DataTable();
 
