@@ -79,14 +79,14 @@ namespace LorreTor.Tests
             var (leader, lid) = await Site.User();
             var (stranger, _) = await Site.User();
             Assert.Contains("操作成功", await Text(await Site.Post(creator, "/Plat/Task/AddTask_Submit", "TaskName", "Ship it", "TaskContent", "soon",
-                "manage_hid", "5," + lid, "member_hid", "", "AddColor_Hid", "green", "EndTime_T", "2026-12-24 18:00")));
+                "manage_hid", "0," + lid, "member_hid", "", "AddColor_Hid", "green", "EndTime_T", "2026-12-24 18:00")));
             DataRow task = DBCenter.Sel("ZL_Plat_Task", "CreateUser=" + cid).Rows[0];
             string id = task["ID"].ToString();
             Assert.Equal("2026-12-24 18:00:00", task["EndTime"]);
-            Assert.Contains("AddTask?id=" + id, await creator.GetStringAsync("/Plat/Task/Default"));
+            Assert.Contains("AddTask?id=" + id + "\"", await creator.GetStringAsync("/Plat/Task/Default"));
             leader.DefaultRequestHeaders.Add("X-Requested-With", "XMLHttpRequest");
-            Assert.Contains("AddTask?id=" + id, await leader.GetStringAsync("/Plat/Task/Default"));
-            Assert.DoesNotContain("AddTask?id=" + id, await stranger.GetStringAsync("/Plat/Task/Default"));
+            Assert.Contains("AddTask?id=" + id + "\"", await leader.GetStringAsync("/Plat/Task/Default"));
+            Assert.DoesNotContain("AddTask?id=" + id + "\"", await stranger.GetStringAsync("/Plat/Task/Default"));
 
             await Site.Post(creator, "/Plat/Task/AddTask_Submit", "id", id, "TaskName", "Ship it now", "manage_hid", "" + lid, "EndTime_T", "2026-12-20");
             Assert.Equal("Ship it now", Row("ZL_Plat_Task", id)["TaskName"]);
