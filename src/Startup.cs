@@ -16,6 +16,7 @@ using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.WebEncoders;
 using EvreTix.BLL;
+using EvreTix.BLL.Message;
 using EvreTix.BLL.WxPayAPI;
 using EvreTix.Model;
 using EvreTix.Common;
@@ -61,6 +62,9 @@ namespace LorreTor
             function.ContentRoot = env.ContentRootPath;
             function.WebRoot = env.WebRootPath;
             HttpService.ApiHost = config["WxPayApiHost"] ?? HttpService.ApiHost;
+            B_EMailHelper.From = config["Mail:From"];
+            B_EMailHelper.PickupDirectory = Path.Combine(env.ContentRootPath, config["Mail:PickupDirectory"]);
+            Stubs.Sms.SmsGateway.LogFile = Path.Combine(env.ContentRootPath, config["SmsGatewayLog"]);
             DBHelper.Init(Path.Combine(env.ContentRootPath, config["Database"].TrimStart('/')), Path.Combine(env.ContentRootPath, "App_Data/schema.sql"));
             app.UseStaticFiles();
             app.UseRouting();

@@ -35,6 +35,12 @@ namespace EvreTix.BLL
             return SelPage(cpage, psize, And("1=1", sp, "Status=@status", "status", filter.status), sp);
         }
 
+        /// <summary>A page of all rows.</summary>
+        public PageSetting SelPage(int cpage, int psize)
+        {
+            return SelPage(cpage, psize, "1=1", null);
+        }
+
         protected PageSetting SelPage(int cpage, int psize, string where, List<SqlParameter> sp)
         {
             PageSetting setting = PageSetting.Single(cpage, psize, TbName, PK, where, "", sp);

@@ -11,6 +11,11 @@ namespace EvreTix.Common
             return int.TryParse(Convert.ToString(value), out result) ? result : def;
         }
 
+        public static string CStr(object value)
+        {
+            return Convert.ToString(value) ?? "";
+        }
+
         public static DateTime CDate(object value)
         {
             DateTime result;

@@ -9,5 +9,11 @@ namespace EvreTix.Common
         {
             return !string.IsNullOrEmpty(ids) && Regex.IsMatch(ids, @"^-?\d+(,-?\d+)*$");
         }
+
+        /// <summary>Throws unless ids passes CheckIDS.</summary>
+        public static void CheckIDSEx(string ids)
+        {
+            if (!CheckIDS(ids)) { throw new System.ArgumentException("ID列表不合法: " + ids); }
+        }
     }
 }

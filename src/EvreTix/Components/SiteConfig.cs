@@ -23,5 +23,6 @@ namespace EvreTix.Components
     public class SiteInfo
     {
         public string SiteName { get; set; } = "";
+        public string Webmaster { get; set; } = "";
     }
 }

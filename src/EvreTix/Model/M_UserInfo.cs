@@ -10,6 +10,8 @@ namespace EvreTix.Model
         public int UserID;
         public string UserName = "";
         public string UserPwd = "";
+        public string Email = "";
+        public int GroupID;
 
         public M_UserInfo() { }
         public M_UserInfo(bool isNull) { IsNull = isNull; }
