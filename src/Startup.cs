@@ -60,6 +60,8 @@ namespace LorreTor
         public void Configure(IApplicationBuilder app, IWebHostEnvironment env)
         {
             function.ContentRoot = env.ContentRootPath;
+            // Paths such as "./wwwroot/UploadFiles" are taken from the site's folder.
+            Directory.SetCurrentDirectory(env.ContentRootPath);
             function.WebRoot = env.WebRootPath;
             HttpService.ApiHost = config["WxPayApiHost"] ?? HttpService.ApiHost;
             B_EMailHelper.From = config["Mail:From"];

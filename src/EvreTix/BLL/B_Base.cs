@@ -70,6 +70,12 @@ namespace EvreTix.BLL
             return And(where, sp, column + "<@edate", "edate", Day(filter.edate, 1));
         }
 
+        /// <summary>Sets the column (a name that the code gives) to the value on the rows of the ids, when they pass SafeSC.CheckIDS.</summary>
+        public bool UpdateByField(string field, object value, string ids)
+        {
+            return SafeSC.CheckIDS(ids) && DBCenter.UpdateSQL(TbName, field + "=@value", PK + " IN (" + ids + ")", new List<SqlParameter> { new SqlParameter("value", value) });
+        }
+
         /// <summary>Deletes the rows of the ids, when they pass SafeSC.CheckIDS.</summary>
         public bool Del(string ids)
         {

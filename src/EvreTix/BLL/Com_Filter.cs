@@ -8,6 +8,9 @@ namespace EvreTix.BLL
         public string skey;
         public string uids;
         public int uid;
+        public string gids;
+        public string nids;
+        public bool isRecycle;
         /// <summary>Dates yyyy-MM-dd: from the start of sdate to the end of edate.</summary>
         public string sdate;
         public string edate;

@@ -24,5 +24,6 @@ namespace EvreTix.Components
     {
         public string SiteName { get; set; } = "";
         public string Webmaster { get; set; } = "";
+        public string SiteUrl { get; set; } = "";
     }
 }

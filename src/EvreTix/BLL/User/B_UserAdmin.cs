@@ -92,7 +92,7 @@ namespace EvreTix.BLL.User
 
         public bool UpdateState(string ids, WDState state)
         {
-            return SafeSC.CheckIDS(ids) && DBCenter.UpdateSQL(TbName, "yState=@state", "ID IN (" + ids + ")", new List<SqlParameter> { new SqlParameter("state", (int)state) });
+            return UpdateByField("yState", (int)state, ids);
         }
     }
 

@@ -5,17 +5,13 @@ using Microsoft.Extensions.Localization;
 using System;
 using EvreTix.BLL;
 using EvreTix.BLL.Content;
-using EvreTix.BLL.Content.Flow;
-using EvreTix.BLL.Design;
 using EvreTix.BLL.User;
 using EvreTix.Common;
 using EvreTix.Model;
 using EvreTix.Model.Content;
-using EvreTix.Model.Content.Flow;
 using EvreTix.Safe;
 using EvreTix.SQLDAL;
 using LorreTor.Ctrl;
-using LorreTor.Models.Content;
 
 namespace LorreTor.Areas.Admin.Controllers.Content
 {

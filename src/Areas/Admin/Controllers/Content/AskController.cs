@@ -4,7 +4,6 @@ using EvreTix.Components;
 using EvreTix.Model;
 using EvreTix.SQLDAL;
 using Microsoft.AspNetCore.Mvc;
-using LorreTor.Models;
 using EvreTix.Common;
 using LorreTor.Ctrl;
 
