@@ -17,6 +17,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.WebEncoders;
 using EvreTix.BLL;
 using EvreTix.BLL.Message;
+using EvreTix.BLL.User;
 using EvreTix.BLL.WxPayAPI;
 using EvreTix.Model;
 using EvreTix.Common;
@@ -66,6 +67,7 @@ namespace LorreTor
             HttpService.ApiHost = config["WxPayApiHost"] ?? HttpService.ApiHost;
             B_EMailHelper.From = config["Mail:From"];
             B_EMailHelper.PickupDirectory = Path.Combine(env.ContentRootPath, config["Mail:PickupDirectory"]);
+            B_LicenceFiles.Fonts = config["PdfFonts"].Split(';');
             Stubs.Sms.SmsGateway.LogFile = Path.Combine(env.ContentRootPath, config["SmsGatewayLog"]);
             DBHelper.Init(Path.Combine(env.ContentRootPath, config["Database"].TrimStart('/')), Path.Combine(env.ContentRootPath, "App_Data/schema.sql"));
             app.UseStaticFiles();

@@ -11,6 +11,7 @@ namespace EvreTix.BLL
         public string gids;
         public string nids;
         public bool isRecycle;
+        public string addon;
         /// <summary>Dates yyyy-MM-dd: from the start of sdate to the end of edate.</summary>
         public string sdate;
         public string edate;

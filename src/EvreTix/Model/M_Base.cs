@@ -22,11 +22,11 @@ namespace EvreTix.Model
             return GetType().GetFields(BindingFlags.Public | BindingFlags.Instance);
         }
 
-        /// <summary>The name and value of every column but the key.</summary>
+        /// <summary>The name and value of every column but the key; a list of ids is stored comma separated.</summary>
         public List<SqlParameter> GetParameters()
         {
             return Columns().Where(f => !f.Name.Equals(PK, StringComparison.OrdinalIgnoreCase))
-                .Select(f => new SqlParameter(f.Name, f.GetValue(this) ?? DBNull.Value)).ToList();
+                .Select(f => new SqlParameter(f.Name, f.GetValue(this) is List<int> ids ? string.Join(",", ids) : f.GetValue(this) ?? DBNull.Value)).ToList();
         }
     }
 
@@ -50,7 +50,8 @@ namespace EvreTix.Model
             {
                 object v = value(f.Name);
                 if (v == DBNull.Value) { continue; }
-                f.SetValue(model, Convert.ChangeType(v, f.FieldType, CultureInfo.InvariantCulture));
+                f.SetValue(model, f.FieldType == typeof(List<int>) ? Convert.ToString(v).Split(',', StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList()
+                    : Convert.ChangeType(v, f.FieldType, CultureInfo.InvariantCulture));
             }
             return model;
         }

@@ -181,8 +181,8 @@ namespace LorreTor.Areas.Admin.Controllers.Office
                             Directory.CreateDirectory(tempPath);
                         System.IO.File.WriteAllBytes(EvreTix.Common.function.VToP(previewUrl), ms.ToArray());
                         // The viewer gets an absolute PDF URL built from the configured site URL,
-                        // with its trailing slash trimmed and then joined with "/".
-                        return Content("/Plugins/PDFView/web/viewer.html?pdf=" + SiteConfig.SiteInfo.SiteUrl.TrimEnd('/') + "/" + previewUrl);
+                        // with its trailing slash trimmed, and the preview path that starts with "/".
+                        return Content("/Plugins/PDFView/web/viewer.html?pdf=" + SiteConfig.SiteInfo.SiteUrl.TrimEnd('/') + previewUrl);
                     }
                 case "del":
                     if (SafeSC.CheckIDS(ids)) { new B_LicenceUserSign().DelByIDS(ids); }

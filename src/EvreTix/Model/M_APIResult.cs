@@ -1,0 +1,22 @@
+using Newtonsoft.Json;
+
+namespace EvreTix.Model
+{
+    /// <summary>The answer of an API: its code, message, result and extra values, as JSON.</summary>
+    public class M_APIResult
+    {
+        public const int Success = 1, Failed = -1;
+        public int retcode;
+        public string retmsg = "";
+        public object result;
+        public object addon;
+        public object addon3;
+
+        public M_APIResult(int retcode) { this.retcode = retcode; }
+
+        public override string ToString()
+        {
+            return JsonConvert.SerializeObject(this);
+        }
+    }
+}
