@@ -15,6 +15,8 @@ using Microsoft.AspNetCore.Mvc.ModelBinding;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.WebEncoders;
+using Quartz;
+using Quartz.Impl;
 using EvreTix.BLL;
 using EvreTix.BLL.Message;
 using EvreTix.BLL.User;
@@ -50,6 +52,7 @@ namespace LorreTor
                     return Task.CompletedTask;
                 };
             });
+            services.AddSingleton<ISchedulerFactory>(new StdSchedulerFactory());
             services.AddAuthorization(o =>
             {
                 o.AddPolicy("Admin", p => p.RequireClaim(B_Admin.Claim));

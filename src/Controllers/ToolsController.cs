@@ -157,7 +157,7 @@ namespace LorreTor.Controllers
                         DataRow dr = _dt.NewRow();
                         dr["Url"] = SiteMap_ControllerToRoute(r.FullName + "." + method.Name);
                         string title = SiteMap_DecreateTitle(SiteMap_ControllerToCSHtml(r.FullName + "." + method.Name));
-                        if (!string.IsNullOrEmpty(title) && !title.StartsWith("@") && !title.Contains(":\\"))
+                        if (!string.IsNullOrEmpty(title) && !title.StartsWith("@") && !title.Contains(function.ContentRoot))
                         {
                             dr["Title"] = title; _dt.Rows.Add(dr);
                         }
@@ -177,7 +177,7 @@ namespace LorreTor.Controllers
                 string SiteName = SiteConfig.SiteInfo.SiteName;
                 Regex tlpRegex = new Regex(@"(?<=<title>).*(?=</title>)", RegexOptions.IgnoreCase);
                 Regex inputR = new Regex("(?<=<%=.*\").*(?=\".*%>)", RegexOptions.IgnoreCase);
-                string fullpath = function.VToP(vpath).Replace("\\wwwroot\\", "/");
+                string fullpath = function.VToP(vpath).Replace(Path.DirectorySeparatorChar + "wwwroot" + Path.DirectorySeparatorChar, "/");
                 result = tlpRegex.Match(System.IO.File.ReadAllText(fullpath)).Value;
                 result = result.Replace("<%=Call.SiteName%>", SiteName).Replace("<%:Call.SiteName%>", SiteName);
                 result = result.Replace("@Call.SiteName", SiteName).Replace("@(Call.SiteName)", SiteName).Replace("@L.", "");

@@ -81,6 +81,17 @@ namespace LorreTor.Ctrl
             return Content(script, "text/html; charset=utf-8");
         }
 
+        /// <summary>The site file, or the bytes, as a download named name.</summary>
+        public IActionResult DownFile(string vpath, string name)
+        {
+            return PhysicalFile(function.VToP(vpath), "application/octet-stream", name);
+        }
+
+        public IActionResult DownFile(byte[] bytes, string name)
+        {
+            return File(bytes, "application/octet-stream", name);
+        }
+
         public override ViewResult View(string viewName, object model)
         {
             ViewData["ViewDir"] = ViewDir;

@@ -30,7 +30,7 @@ namespace LorreTor.Tests
             string db = "App_Data/test-" + Guid.NewGuid().ToString("N") + ".db";
             AppDomain.CurrentDomain.ProcessExit += (s, e) => System.IO.File.Delete(System.IO.Path.Combine(function.ContentRoot, db));
             builder.ConfigureServices(s => s.AddSingleton<IStartupFilter>(new ConnectionIds()));
-            builder.ConfigureAppConfiguration(c => c.AddInMemoryCollection(new Dictionary<string, string> { { "Database", db }, { "WxPayApiHost", StartWxPay() } }));
+            builder.ConfigureAppConfiguration(c => c.AddInMemoryCollection(new Dictionary<string, string> { { "Database", db }, { "WxPayApiHost", WxPayHost } }));
         }
 
         /// <summary>Gives each request the connection id that Kestrel sets and TestServer leaves empty.</summary>
@@ -46,7 +46,9 @@ namespace LorreTor.Tests
             }
         }
 
-        /// <summary>Starts the WeChat Pay stand-in on a free port of this machine, and answers its address.</summary>
+        /// <summary>The address of the WeChat Pay stand-in, started on a free port of this machine.</summary>
+        public static readonly string WxPayHost = StartWxPay();
+
         private static string StartWxPay()
         {
             TcpListener free = new TcpListener(IPAddress.Loopback, 0);

@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Text.RegularExpressions;
 using EvreTix.Model;
 using EvreTix.SQLDAL.SQL;
 
@@ -27,6 +28,12 @@ namespace EvreTix.SQLDAL
         public static DbDataReader SelReturnReader(string table, string where, SqlParameter[] sp)
         {
             return Sel(table, where, "", sp?.ToList()).CreateDataReader();
+        }
+
+        /// <summary>Runs the select; the T-SQL select item S='text' becomes 'text' AS S.</summary>
+        public static DataTable ExecuteTable(string sql)
+        {
+            return DBHelper.ExecuteTable(Regex.Replace(sql, @"\b(\w+)=('[^']*')(?=\s*,)", "$2 AS $1"));
         }
 
         public static DataTable SelWithField(string table, string fields, string where = "", string order = "", List<SqlParameter> sp = null)

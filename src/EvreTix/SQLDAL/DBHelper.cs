@@ -71,6 +71,11 @@ namespace EvreTix.SQLDAL
             return Run(sql, sp, cmd => cmd.ExecuteNonQuery());
         }
 
+        public static bool Table_IsExist(string name)
+        {
+            return Convert.ToInt32(ExecuteScalar("SELECT COUNT(*) FROM sqlite_master WHERE type IN ('table','view') AND name=@name", new[] { new SqlParameter("name", name) })) > 0;
+        }
+
         public static object ExecuteScalar(string sql, IEnumerable<SqlParameter> sp = null)
         {
             return Run(sql, sp, cmd => cmd.ExecuteScalar());

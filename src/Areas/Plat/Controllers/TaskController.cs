@@ -1,6 +1,7 @@
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using EvreTix.BLL;
+using EvreTix.BLL.API;
 using EvreTix.BLL.Plat;
 using EvreTix.Model;
 using EvreTix.Model.Plat;

@@ -9,6 +9,7 @@ using Newtonsoft.Json;
 using Microsoft.AspNetCore.Mvc.RazorPages;
 using EvreTix.BLL.User;
 using EvreTix.Common;
+using EvreTix.BLL.API;
 using LorreTor.Ctrl;
 using EvreTix.BLL;
 

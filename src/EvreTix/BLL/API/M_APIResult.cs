@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace EvreTix.Model
+namespace EvreTix.BLL.API
 {
     /// <summary>The answer of an API: its code, message, result and extra values, as JSON.</summary>
     public class M_APIResult
