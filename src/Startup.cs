@@ -23,6 +23,7 @@ using EvreTix.BLL.User;
 using EvreTix.BLL.WxPayAPI;
 using EvreTix.Model;
 using EvreTix.Common;
+using EvreTix.Components;
 using EvreTix.SQLDAL;
 
 namespace LorreTor
@@ -70,6 +71,7 @@ namespace LorreTor
             HttpService.ApiHost = config["WxPayApiHost"] ?? HttpService.ApiHost;
             B_EMailHelper.From = config["Mail:From"];
             B_EMailHelper.PickupDirectory = Path.Combine(env.ContentRootPath, config["Mail:PickupDirectory"]);
+            RoomConfig.Instance = config.GetSection("Room").Get<RoomConfig>();
             B_LicenceFiles.Fonts = config["PdfFonts"].Split(';');
             Stubs.Sms.SmsGateway.LogFile = Path.Combine(env.ContentRootPath, config["SmsGatewayLog"]);
             DBHelper.Init(Path.Combine(env.ContentRootPath, config["Database"].TrimStart('/')), Path.Combine(env.ContentRootPath, "App_Data/schema.sql"));
@@ -79,8 +81,8 @@ namespace LorreTor
             app.UseAuthorization();
             app.UseEndpoints(e =>
             {
-                e.MapControllerRoute("areas", "{area:exists}/{controller=Home}/{action=Index}/{id?}");
-                e.MapControllerRoute("default", "{controller=Home}/{action=Index}/{id?}");
+                e.MapControllerRoute("areas", "{area:exists}/{controller=Home}/{action=Default}/{id?}");
+                e.MapControllerRoute("default", "{controller=Home}/{action=Default}/{id?}");
             });
         }
     }

@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using Microsoft.AspNetCore.Mvc;
-using EvreTix.BLL.ShopAPI;
 using EvreTix.BLL.User;
 using EvreTix.BLL.Chat;
 using EvreTix.BLL;
@@ -21,7 +20,6 @@ using EvreTix.Components;
 using EvreTix.Model.Chat;
 using Microsoft.Extensions.Configuration;
 using System.Text;
-using EvreTix.BLL.Notice;
 using EvreTix.BLL.API;
 using LorreTor.Ctrl;
 
@@ -322,13 +320,13 @@ namespace LorreTor.Controllers {
                     ((id << 8) & 0xFF0000) |
                     ((id >> 8) & 0xFF00) |
                     ((id >> 24) & 0xFF); // 小端转大端
-            uint part1 = id & 0b0000_00_11u;
-            uint part2 = (id & 0b1111_1100u) >> 6;
-            uint part3 = (id & 0b0011_1111_0000_0000u) >> 12;
-            uint part4 = (id & 0b1111_1100_0000_0000_0000u) >> 18;
-            uint part5 = (id & 0b0011_1111_0000_0000_0000_0000_0000u) >> 24;
-            uint part6 = (id & 0b1111_1100_0000_0000_0000_0000_0000_0000u) >> 30;
-            string code = part1.ToString() + part2.ToString() + part3.ToString() + part4.ToString() + part5.ToString() + part6.ToString();
+            uint part1 = id & 0b0011_1111u;
+            uint part2 = (id & 0b1111_1100_0000u) >> 6;
+            uint part3 = (id & 0b0011_1111_0000_0000_0000u) >> 12;
+            uint part4 = (id & 0b1111_1100_0000_0000_0000_0000u) >> 18;
+            uint part5 = (id & 0b0011_1111_0000_0000_0000_0000_0000_0000u) >> 24;
+            uint part6 = (id & 0b1100_0000_0000_0000_0000_0000_0000_0000u) >> 30;
+            string code = new string(new[] { part1, part2, part3, part4, part5, part6 }.Select(p => (char)('0' + p)).ToArray());
             byte[] textAsBytes = Encoding.UTF8.GetBytes(code);
             return Convert.ToBase64String(textAsBytes);
         }
@@ -336,17 +334,17 @@ namespace LorreTor.Controllers {
             byte[] textAsBytes = Convert.FromBase64String(code);
             code = Encoding.UTF8.GetString(textAsBytes);
             if (code.Length != 6) return 0;
-            uint part1 = uint.Parse(code[0].ToString());
-            uint part2 = uint.Parse(code[1].ToString());
-            uint part3 = uint.Parse(code[2].ToString());
-            uint part4 = uint.Parse(code[3].ToString());
-            uint part5 = uint.Parse(code[4].ToString());
-            uint part6 = uint.Parse(code[5].ToString());
+            uint part1 = (uint)(code[0] - '0');
+            uint part2 = (uint)(code[1] - '0');
+            uint part3 = (uint)(code[2] - '0');
+            uint part4 = (uint)(code[3] - '0');
+            uint part5 = (uint)(code[4] - '0');
+            uint part6 = (uint)(code[5] - '0');
             uint id = part1 | part2 << 6 | part3 << 12 | part4 << 18 | part5 << 24 | part6 << 30;
             id = ((id >> 24) & 0xFF)
                 | ((id >> 8) & 0xFF00)
                 | ((id << 8) & 0xFF0000)
-                | ((id << 8) & 0xFF000000);
+                | ((id << 24) & 0xFF000000);
             return id;
         }
     }

@@ -42,7 +42,8 @@ namespace LorreTor.Ctrl
         public string action { get { return GetParam("action"); } }
         public string ids { get { return GetParam("ids"); } }
         public int Mid { get { return DataConvert.CLng(GetParam("id")); } }
-        public int CPage { get { return Math.Max(1, DataConvert.CLng(GetParam("cpage"))); } }
+        /// <summary>The page asked for, 1 when none; other values (such as -100, the last page) pass through.</summary>
+        public int CPage { get { return DataConvert.CLng(GetParam("cpage"), 1); } }
         public int PSize
         {
             get

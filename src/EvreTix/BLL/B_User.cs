@@ -4,6 +4,7 @@ using EvreTix.BLL.User;
 using EvreTix.Common;
 using EvreTix.Model;
 using EvreTix.SQLDAL;
+using EvreTix.SQLDAL.SQL;
 using Microsoft.AspNetCore.Http;
 
 namespace EvreTix.BLL
@@ -47,6 +48,21 @@ namespace EvreTix.BLL
         {
             new B_User_ExpHis().Insert(new M_UserExpHis { UserID = uid, ScoreType = 1, Score = money, SourceType = (int)type, Detail = detail });
             return DBCenter.UpdateSQL(TbName, "Purse=Purse+@money", "UserID=@uid", new List<SqlParameter> { new SqlParameter("money", money), new SqlParameter("uid", uid) });
+        }
+
+        /// <summary>The users whose name holds the filter's uname.</summary>
+        public PageSetting SelPage(int cpage, int psize, F_User filter)
+        {
+            List<SqlParameter> sp = new List<SqlParameter>();
+            PageSetting setting = PageSetting.Single(cpage, psize, TbName, PK, And("1=1", sp, "UserName LIKE @uname", "uname", Like(filter.uname)), "", sp, "UserID,UserName,UserFace");
+            DBCenter.SelPage(setting);
+            return setting;
+        }
+
+        /// <summary>The user's other details (his row of ZL_UserBase).</summary>
+        public System.Data.DataTable GetUserBaseByuserid(int uid)
+        {
+            return DBCenter.Sel("ZL_UserBase", "UserID=@uid", "", new List<SqlParameter> { new SqlParameter("uid", uid) });
         }
 
         public void ClearCookie()

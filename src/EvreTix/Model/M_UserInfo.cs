@@ -12,6 +12,7 @@ namespace EvreTix.Model
         public string UserPwd = "";
         public string Email = "";
         public int GroupID;
+        public string UserFace = "";
 
         public M_UserInfo() { }
         public M_UserInfo(bool isNull) { IsNull = isNull; }

@@ -16,6 +16,12 @@ namespace EvreTix.BLL.Helper
             return dt == null ? "" : string.Join(",", dt.Rows.Cast<DataRow>().Select(dr => Convert.ToString(dr[column])).Where(v => v != ""));
         }
 
+        /// <summary>The ids, comma separated, without empty or repeated ones.</summary>
+        public static string IdsFormat(string ids)
+        {
+            return string.Join(",", (ids ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries).Distinct());
+        }
+
         /// <summary>The text gzipped, as base64.</summary>
         public static string CompressString(this string text)
         {
