@@ -16,7 +16,8 @@ CREATE TABLE ZL_User (
     GroupID INTEGER NOT NULL DEFAULT 0,
     State INTEGER NOT NULL DEFAULT 0,
     HoneyName TEXT NOT NULL DEFAULT '',
-    UserFace TEXT NOT NULL DEFAULT ''
+    UserFace TEXT NOT NULL DEFAULT '',
+    UserRole TEXT NOT NULL DEFAULT ''
 );
 CREATE TABLE ZL_UserBase (
     UserID INTEGER PRIMARY KEY,
@@ -136,7 +137,7 @@ CREATE TABLE ZL_User_Promo (
 CREATE TABLE ZL_Message (
     MsgID INTEGER PRIMARY KEY AUTOINCREMENT,
     Title TEXT, Content TEXT, Sender INTEGER, UserName TEXT, Incept TEXT, CCUser TEXT, Attachment TEXT,
-    Savedata INTEGER NOT NULL DEFAULT 0, status INTEGER NOT NULL DEFAULT 0, PostDate TEXT
+    Savedata INTEGER NOT NULL DEFAULT 0, status INTEGER NOT NULL DEFAULT 0, PostDate TEXT, ReadUser TEXT
 );
 CREATE TABLE ZL_QrCode (
     ID INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -296,3 +297,59 @@ CREATE TABLE ZL_User_Friend (
     ID INTEGER PRIMARY KEY AUTOINCREMENT,
     UserID INTEGER, FriendID INTEGER, CDate TEXT
 );
+-- Office: documents on flows, the flows with their steps, audit history, signatures, reviews,
+-- loans, departments, permission roles and content models.
+CREATE TABLE ZL_OA_Document (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    No TEXT, Title TEXT, Content TEXT, UserID INTEGER, UserName TEXT, Status INTEGER NOT NULL DEFAULT 0, ProID INTEGER,
+    Branch TEXT, CurStepNum INTEGER, TableName TEXT, ItemID INTEGER, PublicAttach TEXT, Keywords TEXT, Remind TEXT,
+    SysRemind TEXT, SignID TEXT, CreateTime TEXT, SendDate TEXT, FiledDate TEXT
+);
+CREATE TABLE ZL_OA_AuditFlow (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    ProcedureName TEXT, TableName TEXT, ModelID INTEGER, RoleUser TEXT
+);
+CREATE TABLE ZL_OA_AuditFlowItem (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    FlowID INTEGER, Name TEXT, BindUser TEXT, ParentStep TEXT, CanBackOff INTEGER, CanTransfer INTEGER, CoHQ INTEGER
+);
+CREATE TABLE ZL_OA_AuditHistory (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    UserID INTEGER, UserName TEXT, Status INTEGER, TableName TEXT, ItemID INTEGER, Step INTEGER, StepName TEXT, Remarks TEXT, CDate TEXT
+);
+CREATE TABLE ZL_OA_Sign (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    OwnUserID INTEGER, SignPwd TEXT, VPath TEXT
+);
+CREATE TABLE ZL_OA_DocumentReview (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    DocumentId INTEGER, DocumentName TEXT, Content TEXT, UserID INTEGER, UserName TEXT, CDate TEXT
+);
+CREATE TABLE ZL_OA_Borrow (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    UserID INTEGER, Uids TEXT, UNames TEXT, DocIDS TEXT, DocTitles TEXT, EDate TEXT, CDate TEXT
+);
+CREATE TABLE ZL_Structure (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Name TEXT, UserIDS TEXT
+);
+CREATE TABLE ZL_Permission (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    RoleName TEXT, Perlist TEXT
+);
+CREATE TABLE ZL_Model (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    ModelName TEXT, TableName TEXT
+);
+-- One flow to start from, as nothing in the site creates flows: a leave application, whose
+-- fields follow the seven columns every flow table starts with; its approvers are chosen when
+-- it is started (flowUser).
+CREATE TABLE ZL_OA_Leave (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    content TEXT, UserID INTEGER, UserName TEXT, Status INTEGER, NodeID INTEGER, CreateTime TEXT,
+    Reason TEXT, Days TEXT, StartDate TEXT
+);
+INSERT INTO ZL_Model (ID, ModelName, TableName) VALUES (1, '请假申请', 'ZL_OA_Leave');
+INSERT INTO ZL_OA_AuditFlow (ID, ProcedureName, TableName, ModelID, RoleUser) VALUES (1, '请假申请', 'ZL_OA_Leave', 1, '');
+INSERT INTO ZL_OA_AuditFlowItem (ID, FlowID, Name, BindUser, ParentStep, CanBackOff, CanTransfer, CoHQ) VALUES
+    (1, 1, '部门审批', '', '0', 0, 0, 0), (2, 1, '人事审批', '', '1', 0, 0, 0);

@@ -18,6 +18,12 @@ namespace EvreTix.BLL
             return setting;
         }
 
+        /// <summary>The sent messages to the user that he has not read (ReadUser does not name him).</summary>
+        public System.Data.DataTable GetUnReadMail(int uid)
+        {
+            return SQLDAL.DBCenter.Sel(TbName, "Savedata=0 AND ','||Incept||',' LIKE @uid AND ','||COALESCE(ReadUser,'')||',' NOT LIKE @uid", "", new List<SqlParameter> { new SqlParameter("uid", "%," + uid + ",%") });
+        }
+
         public int GetInsert(M_Message model)
         {
             return Insert(model);

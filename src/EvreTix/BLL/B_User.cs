@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Data.SqlClient;
 using EvreTix.BLL.User;
 using EvreTix.Common;
@@ -30,6 +31,18 @@ namespace EvreTix.BLL
         {
             int id = LoginCookie.Get(ctx, Claim);
             return (id < 1 ? null : SelReturnModel(id)) ?? new M_UserInfo(true);
+        }
+
+        /// <summary>The user logged in, as GetLogin(); the flag is the caller's.</summary>
+        public M_UserInfo GetLogin(bool flag)
+        {
+            return GetLogin();
+        }
+
+        /// <summary>The names of the users of the ids, comma separated.</summary>
+        public string GetUserNameByIDS(string ids)
+        {
+            return SafeSC.CheckIDS(ids) ? string.Join(",", DBCenter.SelWithField(TbName, "UserName", "UserID IN (" + ids + ")").Rows.Cast<System.Data.DataRow>().Select(dr => dr[0])) : "";
         }
 
         public bool CheckLogin()

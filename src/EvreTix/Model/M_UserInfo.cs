@@ -13,6 +13,8 @@ namespace EvreTix.Model
         public string Email = "";
         public int GroupID;
         public string UserFace = "";
+        /// <summary>The ids of the user's permission roles (ZL_Permission), comma separated.</summary>
+        public string UserRole = "";
 
         public M_UserInfo() { }
         public M_UserInfo(bool isNull) { IsNull = isNull; }

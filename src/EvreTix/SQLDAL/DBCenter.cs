@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
@@ -30,10 +31,31 @@ namespace EvreTix.SQLDAL
             return Sel(table, where, "", sp?.ToList()).CreateDataReader();
         }
 
-        /// <summary>Runs the select; the T-SQL select item S='text' becomes 'text' AS S.</summary>
+        /// <summary>
+        /// Runs the select; the T-SQL select item S='text' becomes 'text' AS S, and the columns of
+        /// a table from syscolumns/object_id come from SQLite's table_info.
+        /// </summary>
         public static DataTable ExecuteTable(string sql)
         {
+            sql = Regex.Replace(sql, @"select name from syscolumns where id=object_id\('(\w+)'\) order by colorder", "SELECT name FROM pragma_table_info('$1') ORDER BY cid", RegexOptions.IgnoreCase);
             return DBHelper.ExecuteTable(Regex.Replace(sql, @"\b(\w+)=('[^']*')(?=\s*,)", "$2 AS $1"));
+        }
+
+        public static int Count(string table, string where, List<SqlParameter> sp)
+        {
+            return Convert.ToInt32(DBHelper.ExecuteScalar("SELECT COUNT(*) FROM " + table + Where(where), sp));
+        }
+
+        /// <summary>The field of the first row that meets the condition, or null.</summary>
+        public static object ExecuteScala(string table, string field, string where)
+        {
+            return DBHelper.ExecuteScalar("SELECT " + field + " FROM " + table + Where(where) + " LIMIT 1");
+        }
+
+        /// <summary>Inserts the values (parameter names) into the fields, and returns the new key.</summary>
+        public static int Insert(string table, string fields, string values, SqlParameter[] sp)
+        {
+            return (int)(long)DBHelper.ExecuteScalar("INSERT INTO " + table + " (" + fields + ") VALUES (" + values + ");SELECT last_insert_rowid();", sp);
         }
 
         public static DataTable SelWithField(string table, string fields, string where = "", string order = "", List<SqlParameter> sp = null)

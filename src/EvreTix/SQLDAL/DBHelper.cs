@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Text.RegularExpressions;
 using Microsoft.Data.Sqlite;
 
 namespace EvreTix.SQLDAL
@@ -24,12 +25,22 @@ namespace EvreTix.SQLDAL
             if (create) { ExecuteNonQuery(File.ReadAllText(schemaPath)); }
         }
 
+        /// <summary>
+        /// The T-SQL forms of the given SQL in SQLite's: 'a'+col+'b' joins text with ||, and a
+        /// date literal 'yyyy/MM/dd' is written as the dates are stored, 'yyyy-MM-dd'.
+        /// </summary>
+        private static string ToSQLite(string sql)
+        {
+            sql = Regex.Replace(sql, @"('[^']*')\s*\+\s*([\w.]+)\s*\+\s*('[^']*')", "$1||$2||$3");
+            return Regex.Replace(sql, @"'(\d{4})/(\d{2})/(\d{2})", "'$1-$2-$3");
+        }
+
         private static T Run<T>(string sql, IEnumerable<SqlParameter> sp, Func<SqliteCommand, T> exec)
         {
             using (SqliteConnection conn = new SqliteConnection(connStr))
             {
                 conn.Open();
-                using (SqliteCommand cmd = new SqliteCommand(sql, conn))
+                using (SqliteCommand cmd = new SqliteCommand(ToSQLite(sql), conn))
                 {
                     foreach (SqlParameter p in sp ?? new SqlParameter[0])
                     {

@@ -6,7 +6,6 @@ namespace LorreTor.Areas.Office.Controllers
     using EvreTix.BLL;
     using EvreTix.BLL.API;
     using EvreTix.BLL.Helper;
-    using EvreTix.BLL.Notice;
     using EvreTix.Model;
     using EvreTix.SQLDAL;
     using LorreTor.Ctrl;

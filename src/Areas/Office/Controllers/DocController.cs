@@ -8,7 +8,6 @@ using EvreTix.BLL.MIS;
 using EvreTix.Model.MIS;
 using EvreTix.SQLDAL;
 using LorreTor.Ctrl;
-using LorreTor.Manage;
 
 namespace LorreTor.Areas.Office.Controllers
 {

@@ -15,7 +15,6 @@ using EvreTix.Model.User;
 using EvreTix.SQLDAL;
 using EvreTix.SQLDAL.SQL;
 using LorreTor.Ctrl;
-using LorreTor.Models.Common;
 
 namespace LorreTor.Areas.Office.Controllers
 {
