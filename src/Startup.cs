@@ -1,5 +1,5 @@
 using System;
-using System.Globalization;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -24,6 +24,7 @@ using EvreTix.BLL.WxPayAPI;
 using EvreTix.Model;
 using EvreTix.Common;
 using EvreTix.Components;
+using EvreTix.Components.Config;
 using EvreTix.SQLDAL;
 
 namespace LorreTor
@@ -72,6 +73,8 @@ namespace LorreTor
             B_EMailHelper.From = config["Mail:From"];
             B_EMailHelper.PickupDirectory = Path.Combine(env.ContentRootPath, config["Mail:PickupDirectory"]);
             RoomConfig.Instance = config.GetSection("Room").Get<RoomConfig>();
+            CliConfig.GitTemplates = config.GetSection("Cli:GitTemplates").Get<List<GitRepository>>() ?? CliConfig.GitTemplates;
+            CliConfig.NpmPackages = config.GetSection("Cli:NpmPackages").Get<List<NpmPackage>>() ?? CliConfig.NpmPackages;
             B_LicenceFiles.Fonts = config["PdfFonts"].Split(';');
             Stubs.Sms.SmsGateway.LogFile = Path.Combine(env.ContentRootPath, config["SmsGatewayLog"]);
             DBHelper.Init(Path.Combine(env.ContentRootPath, config["Database"].TrimStart('/')), Path.Combine(env.ContentRootPath, "App_Data/schema.sql"));
@@ -112,7 +115,8 @@ namespace LorreTor
 
     /// <summary>
     /// Binds an action's M_ model from the request: its columns are fields, which MVC's own
-    /// binding leaves alone. A value that does not convert leaves the field as it is.
+    /// binding leaves alone, and its public settable properties. A value that does not convert
+    /// leaves the member as it is.
     /// </summary>
     public class ModelFieldBinder : IModelBinderProvider, IModelBinder
     {
@@ -124,12 +128,14 @@ namespace LorreTor
         public Task BindModelAsync(ModelBindingContext context)
         {
             M_Base model = (M_Base)Activator.CreateInstance(context.ModelType);
-            foreach (FieldInfo f in model.Columns())
+            var members = model.Columns().Select(f => (f.Name, f.FieldType, (Action<object>)(v => f.SetValue(model, v))))
+                .Concat(context.ModelType.GetProperties().Where(p => p.SetMethod != null && p.SetMethod.IsPublic).Select(p => (p.Name, p.PropertyType, (Action<object>)(v => p.SetValue(model, v)))));
+            foreach (var (name, type, set) in members)
             {
-                ValueProviderResult value = context.ValueProvider.GetValue(f.Name);
+                ValueProviderResult value = context.ValueProvider.GetValue(name);
                 if (value == ValueProviderResult.None) { continue; }
-                try { f.SetValue(model, Convert.ChangeType(value.FirstValue, f.FieldType, CultureInfo.InvariantCulture)); }
-                catch (FormatException) { }
+                try { set(M_Base.ToField(value.FirstValue, type)); }
+                catch (Exception e) when (e is FormatException || e is ArgumentException || e is InvalidCastException) { }
             }
             context.Result = ModelBindingResult.Success(model);
             return Task.CompletedTask;

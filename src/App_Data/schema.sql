@@ -353,3 +353,8 @@ INSERT INTO ZL_Model (ID, ModelName, TableName) VALUES (1, '请假申请', 'ZL_O
 INSERT INTO ZL_OA_AuditFlow (ID, ProcedureName, TableName, ModelID, RoleUser) VALUES (1, '请假申请', 'ZL_OA_Leave', 1, '');
 INSERT INTO ZL_OA_AuditFlowItem (ID, FlowID, Name, BindUser, ParentStep, CanBackOff, CanTransfer, CoHQ) VALUES
     (1, 1, '部门审批', '', '0', 0, 0, 0), (2, 1, '人事审批', '', '1', 0, 0, 0);
+CREATE TABLE ZL_SiteDeploy (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Name TEXT, Path TEXT, PackageType INTEGER NOT NULL DEFAULT 0, FileStatus INTEGER NOT NULL DEFAULT 0,
+    Interface TEXT, RunPath TEXT, AssetsPath TEXT, Log TEXT, CreateTime TEXT
+);

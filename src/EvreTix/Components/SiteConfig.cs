@@ -42,6 +42,10 @@ namespace EvreTix.Components
         public string SiteName { get; set; } = "";
         public string Webmaster { get; set; } = "";
         public string SiteUrl { get; set; } = "";
+        /// <summary>The id and keys of the site's API, which front-end sites call.</summary>
+        public string API_ID { get; set; } = "";
+        public string API_Key { get; set; } = "";
+        public string API_AdminKey { get; set; } = "";
         /// <summary>The statistics script that every page of the site carries.</summary>
         public string AllSiteJS { get; set; } = "";
     }

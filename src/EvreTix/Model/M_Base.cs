@@ -22,11 +22,19 @@ namespace EvreTix.Model
             return GetType().GetFields(BindingFlags.Public | BindingFlags.Instance);
         }
 
-        /// <summary>The name and value of every column but the key; a list of ids is stored comma separated.</summary>
+        /// <summary>A stored or posted value as a column's type: a list of ids from "1,2", an enum from its number or name.</summary>
+        public static object ToField(object value, Type type)
+        {
+            if (type == typeof(List<int>)) { return Convert.ToString(value).Split(',', StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList(); }
+            if (type.IsEnum) { return value is string name ? Enum.Parse(type, name) : Enum.ToObject(type, Convert.ToInt64(value)); }
+            return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>The name and value of every column but the key; a list of ids is stored comma separated, an enum as its number.</summary>
         public List<SqlParameter> GetParameters()
         {
             return Columns().Where(f => !f.Name.Equals(PK, StringComparison.OrdinalIgnoreCase))
-                .Select(f => new SqlParameter(f.Name, f.GetValue(this) is List<int> ids ? string.Join(",", ids) : f.GetValue(this) ?? DBNull.Value)).ToList();
+                .Select(f => new SqlParameter(f.Name, f.GetValue(this) is List<int> ids ? string.Join(",", ids) : f.GetValue(this) is Enum e ? Convert.ToInt64(e) : f.GetValue(this) ?? DBNull.Value)).ToList();
         }
     }
 
@@ -50,8 +58,7 @@ namespace EvreTix.Model
             {
                 object v = value(f.Name);
                 if (v == DBNull.Value) { continue; }
-                f.SetValue(model, f.FieldType == typeof(List<int>) ? Convert.ToString(v).Split(',', StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList()
-                    : Convert.ChangeType(v, f.FieldType, CultureInfo.InvariantCulture));
+                f.SetValue(model, M_Base.ToField(v, f.FieldType));
             }
             return model;
         }

@@ -38,10 +38,10 @@ namespace LorreTor.Areas.Admin.Controllers.Label
 
             siteFolderName = CliConfig.SiteFolderName;
             templateFolderName = CliConfig.TemplateFolderName;
-            // Sites live beside the application binaries. Templates live under wwwroot. Both
-            // folders are created on first use so later copies have a target.
-            siteBasePath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, siteFolderName);
-            siteTemplatePath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "wwwroot", templateFolderName);
+            // Sites live in the site's folder (its content root). Templates live under its wwwroot.
+            // Both folders are created on first use so later copies have a target.
+            siteBasePath = System.IO.Path.Combine(function.ContentRoot, siteFolderName);
+            siteTemplatePath = System.IO.Path.Combine(function.ContentRoot, "wwwroot", templateFolderName);
 
             if (!System.IO.Directory.Exists(siteBasePath))
             {
@@ -480,7 +480,7 @@ namespace LorreTor.Areas.Admin.Controllers.Label
             }
 
             // 将文件copy
-            FileSystem.DirectoryCopy(System.IO.Path.Combine(path, "dist"), System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "wwwroot"), true, true);
+            FileSystem.DirectoryCopy(System.IO.Path.Combine(path, "dist"), System.IO.Path.Combine(function.ContentRoot, "wwwroot"), true, true);
             model.LogInfomation("发布站点至" + (string.IsNullOrWhiteSpace(model.RunPath) ? "根目录" : model.RunPath + "文件夹"));
 
             // 将站点状态设置为发布
