@@ -11,7 +11,6 @@ using EvreTix.BLL;
 using EvreTix.BLL.API;
 using EvreTix.BLL.Design;
 using EvreTix.BLL.Helper;
-using EvreTix.BLL.TaskQueue;
 using EvreTix.Common;
 using EvreTix.Components;
 using EvreTix.Model;

@@ -15,6 +15,12 @@ namespace LorreTor.Ctrl
     {
         public const int Success = 1, Failed = -1;
 
+        /// <summary>The same answers, as the Ajax APIs name them.</summary>
+        public static class ajax
+        {
+            public const int Success = 1, Failed = -1;
+        }
+
         /// <summary>Where View(name) looks first; by default the folder that mirrors the controller's namespace.</summary>
         public virtual string ViewDir
         {

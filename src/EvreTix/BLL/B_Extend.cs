@@ -11,9 +11,22 @@ using EvreTix.SQLDAL.SQL;
 
 namespace EvreTix.BLL
 {
+    public class B_Sys_CSSManage : B_Base<M_Sys_CSSManage>
+    {
+        /// <summary>The stylesheets whose name holds skey.</summary>
+        public override PageSetting SelPage(int cpage, int psize, Com_Filter filter)
+        {
+            List<SqlParameter> sp = new List<SqlParameter>();
+            return SelPage(cpage, psize, And("1=1", sp, "Name LIKE @skey", "skey", Like(filter.skey)), sp);
+        }
+    }
+}
+
+namespace EvreTix.BLL.User
+{
     public class B_Com_VisitCount : B_Base<M_Com_VisitCount>
     {
-        /// <summary>The visits of the filter's month (mode ym) or year (mode y) of CDate, or from its Address; all for no filter.</summary>
+        /// <summary>The visits of the filter's month (mode ym) or year (mode y) of CDate, from its Address, of its kind (ZType) and page (InfoID); all for no filter.</summary>
         public PageSetting SelPage(int cpage, int psize, M_Com_VisitCount filter, string mode = "")
         {
             List<SqlParameter> sp = new List<SqlParameter>();
@@ -23,6 +36,7 @@ namespace EvreTix.BLL
                 string format = mode == "ym" ? "%Y-%m" : mode == "y" ? "%Y" : "";
                 where = And(where, sp, "strftime('" + format + "',CDate)=@time", "time", format == "" ? "" : filter.CDate.ToString(mode == "ym" ? "yyyy-MM" : "yyyy"));
                 where = And(where, sp, "Address LIKE @address", "address", Like(filter.Address));
+                where = And(And(where, sp, "ZType=@ztype", "ztype", filter.ZType), sp, "InfoID=@info", "info", filter.InfoID);
             }
             return SelPage(cpage, psize, where, sp);
         }
@@ -57,16 +71,6 @@ namespace EvreTix.BLL
         private DataTable CountBy(string column)
         {
             return DBHelper.ExecuteTable("SELECT " + column + ",COUNT(*) AS Count FROM " + TbName + " GROUP BY " + column + " ORDER BY Count DESC");
-        }
-    }
-
-    public class B_Sys_CSSManage : B_Base<M_Sys_CSSManage>
-    {
-        /// <summary>The stylesheets whose name holds skey.</summary>
-        public override PageSetting SelPage(int cpage, int psize, Com_Filter filter)
-        {
-            List<SqlParameter> sp = new List<SqlParameter>();
-            return SelPage(cpage, psize, And("1=1", sp, "Name LIKE @skey", "skey", Like(filter.skey)), sp);
         }
     }
 }

@@ -27,4 +27,9 @@ namespace EvreTix.Common
     public class DataConvert : DataConverter
     {
     }
+
+    public static class ConvertExtensions
+    {
+        public static int CLng(this string value) { return DataConverter.CLng(value); }
+    }
 }

@@ -10,6 +10,11 @@ namespace EvreTix.Common
             return !string.IsNullOrEmpty(ids) && Regex.IsMatch(ids, @"^-?\d+(,-?\d+)*$");
         }
 
+        public static void CreateDir(string path)
+        {
+            System.IO.Directory.CreateDirectory(path);
+        }
+
         /// <summary>Throws unless ids passes CheckIDS.</summary>
         public static void CheckIDSEx(string ids)
         {

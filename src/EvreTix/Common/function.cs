@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Linq;
 
 namespace EvreTix.Common
 {
@@ -12,6 +14,19 @@ namespace EvreTix.Common
         public static string GetFileName()
         {
             return DateTime.Now.ToString("yyyyMMddHHmmss") + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        /// <summary>A random text of the length: digits and letters (type 1), or digits only.</summary>
+        public static string GetRandomString(int length, int type)
+        {
+            string chars = type == 1 ? "0123456789abcdefghijklmnopqrstuvwxyz" : "0123456789";
+            return new string(Enumerable.Range(0, length).Select(i => chars[Random.Shared.Next(chars.Length)]).ToArray());
+        }
+
+        /// <summary>The site path of a physical path in the web root, such as /UploadFiles/x.png.</summary>
+        public static string PToV(string path)
+        {
+            return "/" + Path.GetRelativePath(WebRoot, path).Replace('\\', '/');
         }
 
         /// <summary>The physical path of a site path such as ~/Config/x or /UploadFiles/x, in the web root.</summary>

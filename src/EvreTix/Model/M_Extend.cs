@@ -13,6 +13,9 @@ namespace EvreTix.Model
         public string Browser = "";
         public string OS = "";
         public string Source = "";
+        /// <summary>What was visited: h5 for a designed scene, whose id or guid is InfoID.</summary>
+        public string ZType = "";
+        public string InfoID = "";
         public DateTime CDate = DateTime.Now;
     }
 }

@@ -14,5 +14,7 @@ namespace EvreTix.Model
     {
         public bool isok;
         public string err = "";
+        /// <summary>What the call made, such as the path of a file.</summary>
+        public object model;
     }
 }

@@ -53,6 +53,20 @@ namespace EvreTix.Model
         public int Delivery;
         public int IsCount;
         public int Settle;
+        /// <summary>What the order is for: 10 an H5 template.</summary>
+        public int OrderType;
+    }
+
+    /// <summary>A line of an order (Orderlistid): the product (ProID, ProName, ProClass 5 downloadable).</summary>
+    public class M_CartPro : M_Base
+    {
+        public override string TbName { get { return "ZL_CartPro"; } }
+        public override string PK { get { return "ID"; } }
+        public int ID;
+        public int Orderlistid;
+        public int ProClass;
+        public int ProID;
+        public string ProName = "";
     }
 
     /// <summary>The WeChat Pay keys of an app.</summary>

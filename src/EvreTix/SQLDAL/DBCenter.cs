@@ -52,6 +52,11 @@ namespace EvreTix.SQLDAL
             return DBHelper.ExecuteScalar("SELECT " + field + " FROM " + table + Where(where) + " LIMIT 1");
         }
 
+        public static object ExecuteScala(string table, string field, string where, string order, List<SqlParameter> sp)
+        {
+            return DBHelper.ExecuteScalar("SELECT " + field + " FROM " + table + Where(where) + (string.IsNullOrEmpty(order) ? "" : " ORDER BY " + order) + " LIMIT 1", sp);
+        }
+
         /// <summary>Inserts the values (parameter names) into the fields, and returns the new key.</summary>
         public static int Insert(string table, string fields, string values, SqlParameter[] sp)
         {
@@ -86,19 +91,19 @@ namespace EvreTix.SQLDAL
             return DelByWhere(table, pk + " IN (" + ids + ")");
         }
 
-        /// <summary>Inserts every column of the model but its key, and returns the new key.</summary>
+        /// <summary>Inserts every column of the model but its key (names quoted, as UPDate is a keyword), and returns the new key.</summary>
         public static int Insert(M_Base model)
         {
             List<SqlParameter> sp = model.GetParameters();
-            string fields = string.Join(",", sp.Select(p => p.ParameterName));
-            string sql = "INSERT INTO " + model.TbName + " (" + fields + ") VALUES (@" + fields.Replace(",", ",@") + ");SELECT last_insert_rowid();";
+            string fields = string.Join(",", sp.Select(p => "\"" + p.ParameterName + "\""));
+            string sql = "INSERT INTO " + model.TbName + " (" + fields + ") VALUES (" + string.Join(",", sp.Select(p => "@" + p.ParameterName)) + ");SELECT last_insert_rowid();";
             return (int)(long)DBHelper.ExecuteScalar(sql, sp);
         }
 
         public static bool UpdateByID(M_Base model, int id)
         {
             List<SqlParameter> sp = model.GetParameters();
-            string set = string.Join(",", sp.Select(p => p.ParameterName + "=@" + p.ParameterName));
+            string set = string.Join(",", sp.Select(p => "\"" + p.ParameterName + "\"=@" + p.ParameterName));
             sp.Add(new SqlParameter("__id", id));
             return UpdateSQL(model.TbName, set, model.PK + "=@__id", sp);
         }

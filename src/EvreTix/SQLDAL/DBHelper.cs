@@ -65,7 +65,8 @@ namespace EvreTix.SQLDAL
                 DataTable dt = new DataTable();
                 using (SqliteDataReader reader = cmd.ExecuteReader())
                 {
-                    for (int i = 0; i < reader.FieldCount; i++) { dt.Columns.Add(reader.GetName(i), typeof(object)); }
+                    // A name that comes twice (A.* and B.* of a join) is numbered the second time.
+                    for (int i = 0; i < reader.FieldCount; i++) { dt.Columns.Add(dt.Columns.Contains(reader.GetName(i)) ? reader.GetName(i) + i : reader.GetName(i), typeof(object)); }
                     while (reader.Read())
                     {
                         object[] values = new object[reader.FieldCount];

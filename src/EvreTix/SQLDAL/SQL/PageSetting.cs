@@ -23,7 +23,7 @@ namespace EvreTix.SQLDAL.SQL
             return Double(cpage, psize, tbname, "", pk, "", where, order, sp, fields);
         }
 
-        public static PageSetting Double(int cpage, int psize, string t1, string t2, string pk, string on, string where, string order = "", List<SqlParameter> sp = null, string fields = "*")
+        public static PageSetting Double(int cpage, int psize, string t1, string t2, string pk, string on, string where = "", string order = "", List<SqlParameter> sp = null, string fields = "*")
         {
             return new PageSetting
             {
