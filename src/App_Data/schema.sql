@@ -156,15 +156,17 @@ CREATE TABLE ZL_Orderinfo (
     ID INTEGER PRIMARY KEY AUTOINCREMENT,
     OrderNo TEXT, UserID INTEGER, Aside INTEGER NOT NULL DEFAULT 0, PaymentStatus INTEGER NOT NULL DEFAULT 0,
     Delivery INTEGER NOT NULL DEFAULT 0, IsCount INTEGER NOT NULL DEFAULT 0, Settle INTEGER NOT NULL DEFAULT 0,
-    OrderType INTEGER NOT NULL DEFAULT 0
+    OrderType INTEGER NOT NULL DEFAULT 0, MobileNum TEXT, Ordermessage TEXT, Balance_price REAL, Ordersamount REAL,
+    Specifiedprice REAL, Jiedao TEXT, PaymentNo TEXT, AddTime TEXT
 );
 CREATE TABLE ZL_CartPro (
     ID INTEGER PRIMARY KEY AUTOINCREMENT,
-    Orderlistid INTEGER, ProClass INTEGER, ProID INTEGER, ProName TEXT
+    Orderlistid INTEGER, ProClass INTEGER, ProID INTEGER, Proname TEXT, UserID INTEGER, Username TEXT, Pronum INTEGER,
+    Shijia REAL, AllMoney REAL, Attribute TEXT
 );
 CREATE TABLE ZL_Commodities (
     ID INTEGER PRIMARY KEY AUTOINCREMENT,
-    FileLinks TEXT
+    FileLinks TEXT, Proname TEXT, UserID INTEGER, AddTime TEXT
 );
 CREATE TABLE ZL_WX_APPID (
     ID INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -197,7 +199,8 @@ CREATE TABLE ZL_MailTemp (
 -- Content items (written by the content parts of the site) and their article bodies.
 CREATE TABLE ZL_CommonModel (
     GeneralID INTEGER PRIMARY KEY AUTOINCREMENT,
-    NodeID INTEGER, Title TEXT, TableName TEXT, ItemID INTEGER, Inputer TEXT, Status INTEGER NOT NULL DEFAULT 0, CreateTime TEXT
+    NodeID INTEGER, Title TEXT, TableName TEXT, ItemID INTEGER, Inputer TEXT, Status INTEGER NOT NULL DEFAULT 0, CreateTime TEXT,
+    OrderID INTEGER, Hits INTEGER, UpDateTime TEXT, Subtitle TEXT, TopImg TEXT, TagKey TEXT
 );
 CREATE TABLE ZL_C_Article (
     ID INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -382,4 +385,47 @@ CREATE TABLE ZL_Design_RES (
 CREATE TABLE ZL_Design_Pub (
     ID INTEGER PRIMARY KEY AUTOINCREMENT,
     H5ID TEXT, FormName TEXT, FormContent TEXT, UserID TEXT, UserName TEXT, CDate TEXT
+);
+CREATE TABLE ZL_Payment (
+    PaymentID INTEGER PRIMARY KEY AUTOINCREMENT,
+    PayNo TEXT, UserID INTEGER, PaymentNum TEXT, MoneyPay REAL, Status INTEGER NOT NULL DEFAULT 1, Remark TEXT, CreateTime TEXT
+);
+-- The site builder: users' sites, templates with their types and purchases, visitors' messages,
+-- the change log, the articles and products bound to sites, and packaged phone themes.
+CREATE TABLE ZL_Vdesign (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    AppName TEXT, App TEXT, UserId INTEGER, Status INTEGER NOT NULL DEFAULT 0, Score INTEGER, PublishID TEXT, CreateTime TEXT, UpdateTime TEXT
+);
+CREATE TABLE ZL_Vdesign_Template (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Name TEXT, App TEXT, PreviewImg TEXT, UserID INTEGER, UserName TEXT, Status INTEGER NOT NULL DEFAULT 0, Price REAL, Score INTEGER,
+    TypeID TEXT, Remarks TEXT, CreateTime TEXT, UpdateTime TEXT
+);
+CREATE TABLE ZL_Vdesign_TemplateType (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Name TEXT, ParentID INTEGER NOT NULL DEFAULT 0
+);
+CREATE TABLE ZL_Vdesign_TemplateBuyLog (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    TemplateID INTEGER, TemplateName TEXT, Price REAL, UserID INTEGER, UserName TEXT, CreateTime TEXT
+);
+CREATE TABLE ZL_Vdesign_Message (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    SiteID INTEGER, ReferenceID INTEGER NOT NULL DEFAULT 0, Poster TEXT, Content TEXT, ConcatInfo TEXT, Status INTEGER NOT NULL DEFAULT 0, IP TEXT, CreateTime TEXT
+);
+CREATE TABLE ZL_Vdesign_ChangeLog (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    UserID INTEGER, SiteID INTEGER, ZType TEXT, Content TEXT, CreateTime TEXT
+);
+CREATE TABLE ZL_Vdesign_Article (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    ArticleID INTEGER, SiteID INTEGER
+);
+CREATE TABLE ZL_Vdesign_Shop (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    CommodityID INTEGER, SiteID INTEGER
+);
+CREATE TABLE ZL_HmsTheme (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    UserID INTEGER, Name TEXT, System TEXT, FilePath TEXT, CreateTime TEXT
 );

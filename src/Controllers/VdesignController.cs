@@ -315,12 +315,9 @@ namespace LorreTor.Controllers
                     }
                     if (cacheObj == null)
                     {
-                        cacheKey = CacheCenter.Push(fragment, currentIndex.ToString());
+                        cacheKey = CacheCenter.Push("", (currentIndex - 1).ToString());
                         cacheObj = CacheCenter.Get(cacheKey);
                         cacheObj.Remind = totalCount.ToString();
-                        ret.result = cacheKey;
-                        ret.retmsg = "next";
-                        break;
                     }
                     if (DataConverter.CLng(cacheObj.Remind) != totalCount)
                     {

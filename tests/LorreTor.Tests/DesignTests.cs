@@ -87,12 +87,12 @@ namespace LorreTor.Tests
             async Task<JObject> Load() => JObject.Parse((string)JObject.Parse((await Site.Api(user, "/Design/Design_API", "action", "loadtlp", "tlpid", "" + tlp)))["result"]);
 
             int unpaid = Site.Insert(new M_OrderList { UserID = uid, OrderType = 10 });
-            Site.Insert(new M_CartPro { Orderlistid = unpaid, ProName = "H5Template_" + tlp });
+            Site.Insert(new M_CartPro { Orderlistid = unpaid, Proname = "H5Template_" + tlp });
             JObject first = await Load();
             Assert.False((bool)first["paid"]);
             Assert.Equal("[2]", (string)first["comp"]);
             int paid = Site.Insert(new M_OrderList { UserID = uid, OrderType = 10, PaymentStatus = 1 });
-            Site.Insert(new M_CartPro { Orderlistid = paid, ProName = "H5Template_" + tlp });
+            Site.Insert(new M_CartPro { Orderlistid = paid, Proname = "H5Template_" + tlp });
             Assert.True((bool)(await Load())["paid"]);
         }
 

@@ -56,6 +56,12 @@ namespace EvreTix.BLL
             return where + " AND " + condition;
         }
 
+        /// <summary>Adds "column IN (ids)" when ids is a list of numbers (as "0,99,100"); -100 alone, or none, filters nothing.</summary>
+        protected static string In(string where, string column, string ids)
+        {
+            return SafeSC.CheckIDS(ids) && ids != "-100" ? where + " AND " + column + " IN (" + ids + ")" : where;
+        }
+
         /// <summary>The value as a LIKE pattern that holds it, or "" for an empty value.</summary>
         protected static string Like(string value)
         {
@@ -94,7 +100,7 @@ namespace EvreTix.BLL
 
         public bool UpdateByID(T model)
         {
-            return DBCenter.UpdateByID(model, (int)model.GetType().GetField(PK).GetValue(model));
+            return DBCenter.UpdateByID(model, (int)model.GetType().GetField(PK, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase).GetValue(model));
         }
     }
 }

@@ -15,11 +15,13 @@ namespace EvreTix.BLL
 
     public class B_CartPro : B_Base<M_CartPro>
     {
+        public int Add(M_CartPro model) { return Insert(model); }
+
         /// <summary>The order lines, with their order, that meet the filter.</summary>
         public PageSetting SelForOrderList(Filter_Order filter)
         {
             List<SqlParameter> sp = new List<SqlParameter>();
-            string where = And(And("1=1", sp, "A.ProName=@proname", "proname", filter.proname), sp, "B.OrderType=@otype", "otype", filter.orderType);
+            string where = And(And("1=1", sp, "A.Proname=@proname", "proname", filter.proname), sp, "B.OrderType=@otype", "otype", filter.orderType);
             if (SafeSC.CheckIDS(filter.uids)) { where += " AND B.UserID IN (" + filter.uids + ")"; }
             if (filter.fast == "paid") { where += " AND B.PaymentStatus=1"; }
             PageSetting setting = PageSetting.Double(1, int.MaxValue, TbName, "ZL_Orderinfo", "A.ID", "A.Orderlistid=B.ID", where, "", sp, "A.*,B.OrderNo,B.UserID,B.PaymentStatus");

@@ -72,10 +72,10 @@ namespace EvreTix.BLL
             return setting;
         }
 
-        /// <summary>The user's other details (his row of ZL_UserBase).</summary>
-        public System.Data.DataTable GetUserBaseByuserid(int uid)
+        /// <summary>The user's other details (his row of ZL_UserBase), empty when he has none.</summary>
+        public M_UserBaseField GetUserBaseByuserid(int uid)
         {
-            return DBCenter.Sel("ZL_UserBase", "UserID=@uid", "", new List<SqlParameter> { new SqlParameter("uid", uid) });
+            return new B_Base<M_UserBaseField>().SelReturnModel(uid) ?? new M_UserBaseField { UserID = uid };
         }
 
         public void ClearCookie()

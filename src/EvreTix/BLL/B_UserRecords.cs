@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
@@ -53,8 +54,27 @@ namespace EvreTix.BLL.Content
 
 namespace EvreTix.BLL
 {
+    public class B_Payment : B_Base<M_Payment>
+    {
+        /// <summary>A new, unpaid payment of the order, with its number.</summary>
+        public M_Payment CreateByOrder(M_OrderList order)
+        {
+            return new M_Payment { UserID = order.UserID, PaymentNum = order.OrderNo, MoneyPay = order.Ordersamount, PayNo = "P" + DateTime.Now.ToString("yyyyMMddHHmmss") + Common.function.GetRandomString(6, 2) };
+        }
+
+        public int Add(M_Payment model) { return Insert(model); }
+    }
+
     public class B_OrderList : B_Base<M_OrderList>
     {
+        /// <summary>A new, unpaid order of the user for the kind, with its number.</summary>
+        public M_OrderList NewOrder(M_UserInfo user, M_OrderList.OrderEnum type)
+        {
+            return new M_OrderList { UserID = user.UserID, OrderType = (int)type, OrderNo = DateTime.Now.ToString("yyyyMMddHHmmss") + Common.function.GetRandomString(6, 2) };
+        }
+
+        public int insert(M_OrderList model) { return Insert(model); }
+
         public DataTable GetOrderbyOrderNo(string orderNo)
         {
             return DBCenter.Sel(TbName, "OrderNo=@no", "", new List<SqlParameter> { new SqlParameter("no", orderNo) });

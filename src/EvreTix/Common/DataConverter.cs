@@ -11,6 +11,12 @@ namespace EvreTix.Common
             return int.TryParse(Convert.ToString(value), out result) ? result : def;
         }
 
+        public static double CDouble(object value)
+        {
+            double result;
+            return double.TryParse(Convert.ToString(value), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out result) ? result : 0;
+        }
+
         public static string CStr(object value)
         {
             return Convert.ToString(value) ?? "";

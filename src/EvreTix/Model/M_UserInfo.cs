@@ -13,6 +13,7 @@ namespace EvreTix.Model
         public string Email = "";
         public int GroupID;
         public string UserFace = "";
+        public string HoneyName = "";
         /// <summary>The ids of the user's permission roles (ZL_Permission), comma separated.</summary>
         public string UserRole = "";
 

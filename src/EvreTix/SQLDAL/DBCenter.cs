@@ -41,7 +41,12 @@ namespace EvreTix.SQLDAL
             return DBHelper.ExecuteTable(Regex.Replace(sql, @"\b(\w+)=('[^']*')(?=\s*,)", "$2 AS $1"));
         }
 
-        public static int Count(string table, string where, List<SqlParameter> sp)
+        public static bool IsExist(string table, string where, List<SqlParameter> sp)
+        {
+            return Count(table, where, sp) > 0;
+        }
+
+        public static int Count(string table, string where, List<SqlParameter> sp = null)
         {
             return Convert.ToInt32(DBHelper.ExecuteScalar("SELECT COUNT(*) FROM " + table + Where(where), sp));
         }

@@ -26,12 +26,13 @@ namespace EvreTix.SQLDAL
         }
 
         /// <summary>
-        /// The T-SQL forms of the given SQL in SQLite's: 'a'+col+'b' joins text with ||, and a
-        /// date literal 'yyyy/MM/dd' is written as the dates are stored, 'yyyy-MM-dd'.
+        /// The T-SQL forms of the given SQL in SQLite's: 'a'+col+'b' joins text with ||, ISNULL is
+        /// IFNULL, and a date literal 'yyyy/MM/dd' is written as the dates are stored, 'yyyy-MM-dd'.
         /// </summary>
         private static string ToSQLite(string sql)
         {
             sql = Regex.Replace(sql, @"('[^']*')\s*\+\s*([\w.]+)\s*\+\s*('[^']*')", "$1||$2||$3");
+            sql = Regex.Replace(sql, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
             return Regex.Replace(sql, @"'(\d{4})/(\d{2})/(\d{2})", "'$1-$2-$3");
         }
 

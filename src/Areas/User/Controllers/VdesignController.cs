@@ -12,7 +12,6 @@ using EvreTix.Model.Extend;
 using EvreTix.SQLDAL;
 using EvreTix.SQLDAL.SQL;
 using EvreTix.BLL.Helper;
-using EvreTix.Model.VideoTeach;
 using LorreTor.Ctrl;
 
 namespace LorreTor.Areas.User.Controllers

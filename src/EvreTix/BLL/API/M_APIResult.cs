@@ -12,7 +12,7 @@ namespace EvreTix.BLL.API
         public object addon;
         public object addon2;
         public object addon3;
-        public string page;
+        public object page;
 
         public M_APIResult(int retcode) { this.retcode = retcode; }
 
