@@ -17,11 +17,13 @@ CREATE TABLE ZL_User (
     State INTEGER NOT NULL DEFAULT 0,
     HoneyName TEXT NOT NULL DEFAULT '',
     UserFace TEXT NOT NULL DEFAULT '',
-    UserRole TEXT NOT NULL DEFAULT ''
+    UserRole TEXT NOT NULL DEFAULT '',
+    RegTime TEXT
 );
+-- A user's other details; cardType and ICQ ("expiry" or "expiry@rest") hold his VIP card.
 CREATE TABLE ZL_UserBase (
     UserID INTEGER PRIMARY KEY,
-    Mobile TEXT
+    Mobile TEXT, cardType TEXT, ICQ TEXT
 );
 CREATE TABLE ZL_Group (
     GroupID INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -157,7 +159,7 @@ CREATE TABLE ZL_Orderinfo (
     OrderNo TEXT, UserID INTEGER, Aside INTEGER NOT NULL DEFAULT 0, PaymentStatus INTEGER NOT NULL DEFAULT 0,
     Delivery INTEGER NOT NULL DEFAULT 0, IsCount INTEGER NOT NULL DEFAULT 0, Settle INTEGER NOT NULL DEFAULT 0,
     OrderType INTEGER NOT NULL DEFAULT 0, MobileNum TEXT, Ordermessage TEXT, Balance_price REAL, Ordersamount REAL,
-    Specifiedprice REAL, Jiedao TEXT, PaymentNo TEXT, AddTime TEXT
+    Specifiedprice REAL, Jiedao TEXT, PaymentNo TEXT, AddTime TEXT, AddUser TEXT
 );
 CREATE TABLE ZL_CartPro (
     ID INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -166,7 +168,11 @@ CREATE TABLE ZL_CartPro (
 );
 CREATE TABLE ZL_Commodities (
     ID INTEGER PRIMARY KEY AUTOINCREMENT,
-    FileLinks TEXT, Proname TEXT, UserID INTEGER, AddTime TEXT
+    FileLinks TEXT, Proname TEXT, UserID INTEGER, AddTime TEXT, Istrue INTEGER, Sales INTEGER, Stock INTEGER, Nodeid INTEGER
+);
+CREATE TABLE ZL_Node (
+    NodeID INTEGER PRIMARY KEY AUTOINCREMENT,
+    NodeName TEXT
 );
 CREATE TABLE ZL_WX_APPID (
     ID INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -403,7 +409,7 @@ CREATE TABLE ZL_Vdesign_Template (
 );
 CREATE TABLE ZL_Vdesign_TemplateType (
     ID INTEGER PRIMARY KEY AUTOINCREMENT,
-    Name TEXT, ParentID INTEGER NOT NULL DEFAULT 0
+    Name TEXT, ParentID INTEGER NOT NULL DEFAULT 0, OrderID INTEGER, Remarks TEXT, CreateTime TEXT, UpdateTime TEXT
 );
 CREATE TABLE ZL_Vdesign_TemplateBuyLog (
     ID INTEGER PRIMARY KEY AUTOINCREMENT,

@@ -41,6 +41,12 @@ namespace EvreTix.SQLDAL
             return DBHelper.ExecuteTable(Regex.Replace(sql, @"\b(\w+)=('[^']*')(?=\s*,)", "$2 AS $1"));
         }
 
+        /// <summary>The fields of t1 (A) joined with t2 (B) that meet the condition, in the order (by pk when none).</summary>
+        public static DataTable JoinQuery(string fields, string t1, string t2, string on, string where, string order, List<SqlParameter> sp, string pk)
+        {
+            return DBHelper.ExecuteTable("SELECT " + fields + " FROM " + t1 + " A LEFT JOIN " + t2 + " B ON " + on + Where(where) + " ORDER BY " + (string.IsNullOrEmpty(order) ? pk : order), sp);
+        }
+
         public static bool IsExist(string table, string where, List<SqlParameter> sp)
         {
             return Count(table, where, sp) > 0;

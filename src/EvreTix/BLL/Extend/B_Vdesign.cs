@@ -18,6 +18,12 @@ namespace EvreTix.BLL.Extend
             return SelPage(cpage, psize, And(where, sp, "AppName LIKE @skey", "skey", Like(filter.skey)), sp);
         }
 
+        /// <summary>Deletes the sites of the ids that are the user's (-100: anyone's).</summary>
+        public bool Del(string ids, int uid)
+        {
+            return SafeSC.CheckIDS(ids) && DBCenter.DelByWhere(TbName, "ID IN (" + ids + ")" + (uid == -100 ? "" : " AND UserId=@uid"), new List<SqlParameter> { new SqlParameter("uid", uid) });
+        }
+
         /// <summary>Publishes the sites of the ids: each gets the key of its public API, once.</summary>
         public void PublishSite(string ids)
         {
@@ -41,6 +47,23 @@ namespace EvreTix.BLL.Extend
         }
     }
 
+    public class B_VdesignTemplateType : B_Base<M_VdesignTemplateType>
+    {
+        /// <summary>The types under the parent (-100: all), in their order.</summary>
+        public System.Data.DataTable Sel(int pid)
+        {
+            List<SqlParameter> sp = new List<SqlParameter>();
+            return DBCenter.Sel(TbName, And("1=1", sp, "ParentID=@pid", "pid", pid == -100 ? "" : pid.ToString()), "OrderID,ID", sp);
+        }
+
+        /// <summary>Deletes the type with every type under it.</summary>
+        public void DelTree(int id)
+        {
+            foreach (System.Data.DataRow dr in Sel(id).Rows) { DelTree(DataConvert.CLng(dr["ID"])); }
+            Del(id);
+        }
+    }
+
     public class B_VdesignTemplateBuyLog : B_Base<M_VdesignTemplateBuyLog>
     {
         /// <summary>The purchases of the filter's user (uid) of its template (pid); all for none.</summary>
@@ -54,6 +77,8 @@ namespace EvreTix.BLL.Extend
 
     public class B_VdesignMessage : B_Base<M_VdesignMessage>
     {
+        public bool DelByIds(string ids) { return Del(ids); }
+
         /// <summary>The messages of the site (pid) in the statuses; rids: "" the messages, -100 all, else the replies to those ids.</summary>
         public override PageSetting SelPage(int cpage, int psize, Com_Filter filter)
         {
@@ -82,6 +107,10 @@ namespace EvreTix.BLL.Extend
         public int LogSiteUpd(int uid, int siteId, string content) { return Log(uid, siteId, "update", content); }
         public int LogSiteClose(int uid, int siteId, string content) { return Log(uid, siteId, "close", content); }
         public int LogSitePublish(int uid, int siteId, string content) { return Log(uid, siteId, "publish", content); }
+        public int AdminLogSiteUpd(int siteId, string content) { return Log(0, siteId, "update", content); }
+        public int AdminLogSiteOpen(int siteId, string content) { return Log(0, siteId, "open", content); }
+        public int AdminLogSiteClose(int siteId, string content) { return Log(0, siteId, "close", content); }
+        public int AdminLogSiteDel(int siteId, string content) { return Log(0, siteId, "delete", content); }
     }
 }
 

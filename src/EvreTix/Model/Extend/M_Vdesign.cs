@@ -12,7 +12,7 @@ namespace EvreTix.Model.Extend
         public string App = "";
         public int UserId;
         public int Status;
-        public int Score;
+        public double Score;
         public string PublishID = "";
         public DateTime CreateTime = DateTime.Now;
         public DateTime UpdateTime = DateTime.Now;
@@ -31,8 +31,22 @@ namespace EvreTix.Model.Extend
         public string UserName = "";
         public int Status;
         public double Price;
-        public int Score;
+        public double Score;
         public string TypeID = "";
+        public string Remarks = "";
+        public DateTime CreateTime = DateTime.Now;
+        public DateTime UpdateTime = DateTime.Now;
+    }
+
+    /// <summary>A type of templates, in a tree (ParentID, 0 at the top).</summary>
+    public class M_VdesignTemplateType : M_Base
+    {
+        public override string TbName { get { return "ZL_Vdesign_TemplateType"; } }
+        public override string PK { get { return "ID"; } }
+        public int ID;
+        public string Name = "";
+        public int ParentID;
+        public int OrderID;
         public string Remarks = "";
         public DateTime CreateTime = DateTime.Now;
         public DateTime UpdateTime = DateTime.Now;
