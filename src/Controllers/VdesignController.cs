@@ -1215,7 +1215,7 @@ namespace LorreTor.Controllers
                     }
                     else
                     {
-                        Directory.Delete(Path.Combine(lockscreenPath, "_default"));
+                        Directory.Delete(Path.Combine(lockscreenPath, "_default"), true);
                     }
                     {
                         //description
@@ -1753,7 +1753,7 @@ namespace LorreTor.Controllers
                     }
                     else
                     {
-                        offsetLength = Math.Min(HexToNumber(offsetParams[1]), value.Length);
+                        offsetLength = Math.Min(HexToNumber(offsetParams[1]), value.Length - offsetStart);
                     }
                     res = value.Substring(offsetStart, offsetLength);
                 }
