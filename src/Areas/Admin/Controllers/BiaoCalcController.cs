@@ -8,10 +8,12 @@ using EvreTix.BLL;
 using EvreTix.Common;
 using EvreTix.BLL.Extend;
 using LorreTor.Ctrl;
+using EvreTix.BLL.Message;
 using Microsoft.AspNetCore.Hosting;
 using Newtonsoft.Json;
 using EvreTix.Components;
 using EvreTix.Model.Extend;
+using EvreTix.BLL.User;
 using EvreTix.SQLDAL.SQL;
 
 namespace LorreTor.Areas.Admin.Controllers

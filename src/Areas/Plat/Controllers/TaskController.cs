@@ -4,6 +4,7 @@ using EvreTix.BLL;
 using EvreTix.BLL.API;
 using EvreTix.BLL.Plat;
 using EvreTix.Model;
+using EvreTix.Model.Content;
 using EvreTix.Model.Plat;
 using EvreTix.SQLDAL;
 using LorreTor.Ctrl;

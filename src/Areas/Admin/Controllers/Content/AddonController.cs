@@ -5,6 +5,7 @@ using Microsoft.Extensions.Localization;
 using System;
 using EvreTix.BLL;
 using EvreTix.BLL.Content;
+using EvreTix.BLL.Design;
 using EvreTix.BLL.User;
 using EvreTix.Common;
 using EvreTix.Model;

@@ -3,9 +3,11 @@ using Microsoft.AspNetCore.Mvc;
 using EvreTix.BLL;
 using EvreTix.SQLDAL;
 using EvreTix.BLL.ECharts;
+using EvreTix.BLL.Design;
 using Microsoft.AspNetCore.Http;
 using NPOI.SS.UserModel;
 using Newtonsoft.Json;
+using EvreTix.Model.Design;
 using EvreTix.Model;
 using EvreTix.Common;
 

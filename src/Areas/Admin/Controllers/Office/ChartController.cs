@@ -1,6 +1,7 @@
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using EvreTix.BLL;
+using EvreTix.BLL.Content;
 using EvreTix.Common;
 using EvreTix.Model;
 
