@@ -43,9 +43,7 @@ namespace EvreTix.BLL
 
         protected PageSetting SelPage(int cpage, int psize, string where, List<SqlParameter> sp)
         {
-            PageSetting setting = PageSetting.Single(cpage, psize, TbName, PK, where, "", sp);
-            DBCenter.SelPage(setting);
-            return setting;
+            return DBCenter.SelPage(PageSetting.Single(cpage, psize, TbName, PK, where, "", sp));
         }
 
         /// <summary>Adds the condition with its parameter, unless the value is empty or -100 (all).</summary>

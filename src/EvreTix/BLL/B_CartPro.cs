@@ -24,9 +24,7 @@ namespace EvreTix.BLL
             string where = And(And("1=1", sp, "A.Proname=@proname", "proname", filter.proname), sp, "B.OrderType=@otype", "otype", filter.orderType);
             if (SafeSC.CheckIDS(filter.uids)) { where += " AND B.UserID IN (" + filter.uids + ")"; }
             if (filter.fast == "paid") { where += " AND B.PaymentStatus=1"; }
-            PageSetting setting = PageSetting.Double(1, int.MaxValue, TbName, "ZL_Orderinfo", "A.ID", "A.Orderlistid=B.ID", where, "", sp, "A.*,B.OrderNo,B.UserID,B.PaymentStatus");
-            DBCenter.SelPage(setting);
-            return setting;
+            return DBCenter.SelPage(PageSetting.Double(1, int.MaxValue, TbName, "ZL_Orderinfo", "A.ID", "A.Orderlistid=B.ID", where, "", sp, "A.*,B.OrderNo,B.UserID,B.PaymentStatus"));
         }
     }
 }

@@ -114,10 +114,8 @@ namespace EvreTix.BLL
         /// <summary>The messages between the two users, oldest first.</summary>
         public PageSetting SelHistoryMsg(int cpage, int psize, string suid, string ruid)
         {
-            PageSetting setting = PageSetting.Single(cpage, psize, TbName, PK, "(UserID=@s AND ','||ReceUser||',' LIKE @rlike) OR (UserID=@r AND ','||ReceUser||',' LIKE @slike)", "ID",
-                new List<SqlParameter> { new SqlParameter("s", suid), new SqlParameter("r", ruid), new SqlParameter("slike", "%," + suid + ",%"), new SqlParameter("rlike", "%," + ruid + ",%") });
-            DBCenter.SelPage(setting);
-            return setting;
+            return DBCenter.SelPage(PageSetting.Single(cpage, psize, TbName, PK, "(UserID=@s AND ','||ReceUser||',' LIKE @rlike) OR (UserID=@r AND ','||ReceUser||',' LIKE @slike)", "ID",
+                new List<SqlParameter> { new SqlParameter("s", suid), new SqlParameter("r", ruid), new SqlParameter("slike", "%," + suid + ",%"), new SqlParameter("rlike", "%," + ruid + ",%") }));
         }
 
         /// <summary>
@@ -136,9 +134,7 @@ namespace EvreTix.BLL
             }
             if (Common.SafeSC.CheckIDS(filter.type)) { where += " AND MsgType IN (" + filter.type + ")"; }
             where = And(DateRange(where, sp, "CDate", filter), sp, "Content LIKE @skey", "skey", Like(filter.skey));
-            PageSetting setting = PageSetting.Single(cpage, psize, TbName, PK, where, "ID", sp);
-            DBCenter.SelPage(setting);
-            return setting;
+            return DBCenter.SelPage(PageSetting.Single(cpage, psize, TbName, PK, where, "ID", sp));
         }
     }
 

@@ -43,7 +43,7 @@ namespace EvreTix.BLL.User
 
         public int Count(string where = "1=1", string time = "")
         {
-            return Convert.ToInt32(DBHelper.ExecuteScalar("SELECT COUNT(*) FROM " + TbName + " WHERE " + where, new[] { new SqlParameter("time", time) }));
+            return DBCenter.Count(TbName, where, new List<SqlParameter> { new SqlParameter("time", time) });
         }
 
         public int CountByMonth(int year, int month)

@@ -14,8 +14,7 @@ namespace EvreTix.BLL
             List<SqlParameter> sp = new List<SqlParameter>();
             PageSetting setting = PageSetting.Single(cpage, psize, TbName, PK, And("1=1", sp, "Title LIKE @skey", "skey", Like(filter.skey)), "", sp);
             if (new M_Message().Columns().Any(f => f.Name == filter.orderBy)) { setting.order = filter.orderBy + " DESC"; }
-            SQLDAL.DBCenter.SelPage(setting);
-            return setting;
+            return SQLDAL.DBCenter.SelPage(setting);
         }
 
         /// <summary>The sent messages to the user that he has not read (ReadUser does not name him).</summary>

@@ -67,9 +67,7 @@ namespace EvreTix.BLL
         public PageSetting SelPage(int cpage, int psize, F_User filter)
         {
             List<SqlParameter> sp = new List<SqlParameter>();
-            PageSetting setting = PageSetting.Single(cpage, psize, TbName, PK, And("1=1", sp, "UserName LIKE @uname", "uname", Like(filter.uname)), "", sp, "UserID,UserName,UserFace");
-            DBCenter.SelPage(setting);
-            return setting;
+            return DBCenter.SelPage(PageSetting.Single(cpage, psize, TbName, PK, And("1=1", sp, "UserName LIKE @uname", "uname", Like(filter.uname)), "", sp, "UserID,UserName,UserFace"));
         }
 
         /// <summary>The user's other details (his row of ZL_UserBase), empty when he has none.</summary>

@@ -119,8 +119,8 @@ namespace EvreTix.SQLDAL
             return UpdateSQL(model.TbName, set, model.PK + "=@__id", sp);
         }
 
-        /// <summary>Fills the setting's dt with its page, and itemCount and pageCount with the totals.</summary>
-        public static DataTable SelPage(PageSetting setting)
+        /// <summary>Fills the setting's dt with its page, and itemCount and pageCount with the totals; gives the setting back.</summary>
+        public static PageSetting SelPage(PageSetting setting)
         {
             string from = " FROM " + setting.t1 + " A";
             if (!string.IsNullOrEmpty(setting.t2)) { from += " LEFT JOIN " + setting.t2 + " B ON " + setting.on; }
@@ -130,7 +130,7 @@ namespace EvreTix.SQLDAL
             string order = string.IsNullOrEmpty(setting.order) ? setting.pk + " DESC" : setting.order;
             setting.dt = DBHelper.ExecuteTable("SELECT " + setting.fields + from + " ORDER BY " + order
                 + " LIMIT " + setting.psize + " OFFSET " + (setting.cpage - 1) * setting.psize, setting.sp);
-            return setting.dt;
+            return setting;
         }
     }
 }

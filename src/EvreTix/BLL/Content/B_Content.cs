@@ -19,9 +19,7 @@ namespace EvreTix.BLL.Content
             string where = And("1=1", sp, "A.Contents LIKE @skey", "skey", Like(filter.skey));
             if (SafeSC.CheckIDS(filter.gids)) { where += " AND A.GeneralID IN (" + filter.gids + ")"; }
             if (SafeSC.CheckIDS(filter.nids)) { where += " AND B.NodeID IN (" + filter.nids + ")"; }
-            PageSetting setting = PageSetting.Double(cpage, psize, TbName, "ZL_CommonModel", "A.CommentID", "A.GeneralID=B.GeneralID", where, "", sp, "A.*,B.Title");
-            DBCenter.SelPage(setting);
-            return setting;
+            return DBCenter.SelPage(PageSetting.Double(cpage, psize, TbName, "ZL_CommonModel", "A.CommentID", "A.GeneralID=B.GeneralID", where, "", sp, "A.*,B.Title"));
         }
 
         public bool UpdateAudit(string ids, int audited)
@@ -48,9 +46,7 @@ namespace EvreTix.BLL.Content
             string where = And(And("1=1", sp, "A.Status=@status", "status", filter.status), sp, "B.Title LIKE @skey", "skey", Like(filter.skey));
             where = And(where, sp, "A.CUName=@uname", "uname", filter.uname);
             if (SafeSC.CheckIDS(filter.gids)) { where += " AND A.Gid IN (" + filter.gids + ")"; }
-            PageSetting setting = PageSetting.Double(cpage, psize, TbName, "ZL_CommonModel", "A.ID", "A.Gid=B.GeneralID", where, "", sp, "A.*,B.Title");
-            DBCenter.SelPage(setting);
-            return setting;
+            return DBCenter.SelPage(PageSetting.Double(cpage, psize, TbName, "ZL_CommonModel", "A.ID", "A.Gid=B.GeneralID", where, "", sp, "A.*,B.Title"));
         }
 
         /// <summary>Submits each item of the ids for the operation, with the admin's remark.</summary>

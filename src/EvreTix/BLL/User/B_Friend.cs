@@ -51,9 +51,7 @@ namespace EvreTix.BLL.User
         /// <summary>The requests, with the name of the other user.</summary>
         private PageSetting Page(int cpage, int psize, string where, string other, int uid)
         {
-            PageSetting setting = PageSetting.Double(cpage, psize, TbName, "ZL_User", "A.ID", other + "=B.UserID", where, "", new List<SqlParameter> { new SqlParameter("uid", uid) }, "A.*,B.UserName");
-            DBCenter.SelPage(setting);
-            return setting;
+            return DBCenter.SelPage(PageSetting.Double(cpage, psize, TbName, "ZL_User", "A.ID", other + "=B.UserID", where, "", new List<SqlParameter> { new SqlParameter("uid", uid) }, "A.*,B.UserName"));
         }
 
         /// <summary>Answers the request; an approved one makes the two users friends.</summary>

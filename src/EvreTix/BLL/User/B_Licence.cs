@@ -126,9 +126,7 @@ namespace EvreTix.BLL.User
             string where = And(And("1=1", sp, "A.Status=@status", "status", filter.status), sp, "A.UserName=@uname", "uname", filter.uname);
             where = And(where, sp, "B.Name LIKE @skey", "skey", Like(filter.skey));
             if (SafeSC.CheckIDS(filter.type)) { where += " AND B.ZType IN (" + filter.type + ")"; }
-            PageSetting setting = PageSetting.Double(cpage, psize, TbName, "ZL_LicenceFiles", "A.ID", "A.FileID=B.ID", where, "", sp, "A.*,B.Name");
-            DBCenter.SelPage(setting);
-            return setting;
+            return DBCenter.SelPage(PageSetting.Double(cpage, psize, TbName, "ZL_LicenceFiles", "A.ID", "A.FileID=B.ID", where, "", sp, "A.*,B.Name"));
         }
 
         public bool ChangeByIDS(string ids, int status)

@@ -48,9 +48,7 @@ namespace EvreTix.BLL.User
             List<SqlParameter> sp = new List<SqlParameter>();
             string where = DateRange(And("1=1", sp, "A.ScoreType=@type", "type", filter.type), sp, "A.HisTime", filter);
             where = And(where, sp, "(B.UserName LIKE @skey OR A.Detail LIKE @skey)", "skey", Like(filter.skey));
-            PageSetting setting = PageSetting.Double(cpage, psize, TbName, "ZL_User", "A.ID", "A.UserID=B.UserID", where, "", sp, "A.*,B.UserName");
-            DBCenter.SelPage(setting);
-            return setting;
+            return DBCenter.SelPage(PageSetting.Double(cpage, psize, TbName, "ZL_User", "A.ID", "A.UserID=B.UserID", where, "", sp, "A.*,B.UserName"));
         }
     }
 
