@@ -103,6 +103,9 @@ namespace LorreTor.Tests
             return DBCenter.Insert(model);
         }
 
+        /// <summary>A short name no other test uses.</summary>
+        public static string Unique() { return Guid.NewGuid().ToString("N").Substring(0, 10); }
+
         public static string MD5(string text) { return StringHelper.MD5(text); }
     }
 }

@@ -22,14 +22,12 @@ namespace LorreTor.Tests
 
         private static DataRow Scene(string where) { return DBCenter.Sel("ZL_Design_Page", where).Rows[0]; }
 
-        private static string Unique() { return Guid.NewGuid().ToString("N").Substring(0, 10); }
-
         [Fact]
         public async Task UsersDesignTheirOwnScenes()
         {
             var (user, uid) = await Site.User();
             var (other, _) = await Site.User();
-            string title = "场景" + Unique();
+            string title = "场景" + Site.Unique();
             string guid = (await Site.Api(user, "/Design/AddScene_Submit", "Title_t", title, "Icon_t", "/a.png"));
             DataRow row = Scene($"guid='{guid}'");
             Assert.Equal((long)uid, row["UserID"]);
@@ -53,7 +51,7 @@ namespace LorreTor.Tests
         public async Task MediaPickersAndCropping()
         {
             var (user, uid) = await Site.User();
-            string name = "res" + Unique();
+            string name = "res" + Site.Unique();
             int music = Site.Insert(new M_Design_RES { Name = name, Useage = "music" });
             int bg = Site.Insert(new M_Design_RES { Name = name, ZType = "image", Useage = "bk_h5", style = "red" });
             int shape = Site.Insert(new M_Design_RES { Name = name, ZType = "shape", Useage = "bk_h5" });
@@ -80,7 +78,7 @@ namespace LorreTor.Tests
         public async Task TemplatesLoadAsPaidOnlyAfterPayment()
         {
             var (user, uid) = await Site.User();
-            int tlp = Site.Insert(new M_Design_Tlp { TlpName = "婚礼" + Unique(), ZType = 1, Price = 9.9 });
+            int tlp = Site.Insert(new M_Design_Tlp { TlpName = "婚礼" + Site.Unique(), ZType = 1, Price = 9.9 });
             Site.Insert(new M_Design_Page { TlpID = tlp, ZType = 1, page = "[1]", comp = "[2]" });
             Assert.Contains("BuyTemplate?id=" + tlp + "\"", await user.GetStringAsync("/Design/TemplateShop?psize=1000"));
             Assert.Contains("H5Template_" + tlp, await user.GetStringAsync("/Design/BuyTemplate?id=" + tlp));
@@ -132,7 +130,7 @@ namespace LorreTor.Tests
         public async Task AdminScenesAreEditedRecycledAndCopiedIntoTemplates()
         {
             HttpClient admin = await Site.Admin();
-            string title = "后台场景" + Unique();
+            string title = "后台场景" + Site.Unique();
             int uid = Site.Insert(new M_UserInfo { UserName = "作者" + title });
             int id = Site.Insert(new M_Design_Page { Title = title, page = "[9]" });
             Assert.Contains("value=\"" + id + "\"", await admin.GetStringAsync(A + "Scene/SceneList?skey=" + title));
@@ -159,13 +157,13 @@ namespace LorreTor.Tests
         public async Task AdminTemplatesAndCategories()
         {
             HttpClient admin = await Site.Admin();
-            string cname = "分类" + Unique();
+            string cname = "分类" + Site.Unique();
             await Site.Api(admin, A + "Class/ClassAdd_Submit", "Name", cname, "OrderID", "3");
             string cid = DBCenter.Sel("ZL_Design_TlpClass", $"Name='{cname}'").Rows[0]["ID"].ToString();
             Assert.Contains(cname, await admin.GetStringAsync(A + "Class/ClassList"));
             Assert.Contains("value=\"" + cname + "\"", await admin.GetStringAsync(A + "Class/ClassAdd?id=" + cid));
 
-            string name = "模板" + Unique();
+            string name = "模板" + Site.Unique();
             Assert.Contains("操作成功", await Site.Api(admin, A + "Template/TemlateAdd_Submit", "TlpName", name, "ClassID", cid, "Price", "5", "ZType", "1"));
             DataRow tlp = DBCenter.Sel("ZL_Design_Tlp", $"TlpName='{name}'").Rows[0];
             string id = tlp["ID"].ToString();
@@ -186,7 +184,7 @@ namespace LorreTor.Tests
         public async Task AdminResourcesAreUploaded()
         {
             HttpClient admin = await Site.Admin();
-            string name = "素材" + Unique();
+            string name = "素材" + Site.Unique();
             var form = new MultipartFormDataContent { { new StringContent(name), "Name" }, { new StringContent("image"), "ZType" }, { new StringContent("bk_h5"), "Useage" },
                 { new ByteArrayContent(new byte[] { 1, 2, 3 }), "VPath_t", "a.png" }, { new ByteArrayContent(new byte[] { 4 }), "PreviewImg_t", "c.jpg" } };
             Assert.Contains("操作成功", await (await admin.PostAsync(A + "Resource/ResourceAdd_Submit", form)).Content.ReadAsStringAsync());
@@ -210,7 +208,7 @@ namespace LorreTor.Tests
         public async Task H5VisitsAreCountedPerScene()
         {
             HttpClient admin = await Site.Admin();
-            string info = Unique();
+            string info = Site.Unique();
             int first = Site.Insert(new M_Com_VisitCount { ZType = "h5", InfoID = info, CDate = DateTime.Now.AddMinutes(-5) });
             int last = Site.Insert(new M_Com_VisitCount { ZType = "h5", InfoID = info });
             int site = Site.Insert(new M_Com_VisitCount { ZType = "", InfoID = info });

@@ -20,8 +20,6 @@ namespace LorreTor.Tests
     {
         private const string Mail = "/Admin/User/Mail/";
 
-        private static string Unique() { return Guid.NewGuid().ToString("N").Substring(0, 10); }
-
         [Fact]
         public async Task SafeMobileSmsLogIsListedAndDeleted()
         {
@@ -43,9 +41,9 @@ namespace LorreTor.Tests
             string type = new Random().Next(1000, 99999).ToString();
             DBHelper.ExecuteNonQuery($"INSERT INTO ZL_CRMS_Client (Phone, ClientType) VALUES ('13900000001', '{type}'), ('13900000002', ',7,{type},'), ('13900000003', '7')");
             int group = Site.Insert(new M_Group { GroupName = "g" });
-            int inGroup = Site.Insert(new M_UserInfo { UserName = Unique(), GroupID = group }), chosen = Site.Insert(new M_UserInfo { UserName = Unique() });
+            int inGroup = Site.Insert(new M_UserInfo { UserName = Site.Unique(), GroupID = group }), chosen = Site.Insert(new M_UserInfo { UserName = Site.Unique() });
             DBHelper.ExecuteNonQuery($"INSERT INTO ZL_UserBase (UserID, Mobile) VALUES ({inGroup}, '13700000001'), ({chosen}, '13700000002')");
-            string content = "验证码 " + Unique();
+            string content = "验证码 " + Site.Unique();
             Assert.Contains("发送成功", await Site.Api(admin, Mail + "SMSSend_Submit", "Mobiles_T", "13800000001,", "crm_chk", type, "group_chk", group.ToString(),
                 "InceptUser_Hid", chosen + ",", "Content_T", content, "Param_T", "code:1234,bad"));
 
@@ -78,7 +76,7 @@ namespace LorreTor.Tests
         public async Task MailTemplatesInTheDatabase()
         {
             HttpClient admin = await Site.Admin();
-            string name = Unique();
+            string name = Site.Unique();
             Assert.Contains("操作成功", await Site.Api(admin, Mail + "MailTlpAdd_Submit", "TempName", name, "Type_DP", "2", "Content", "<p>first</p>"));
             var row = DBCenter.Sel("ZL_MailTemp", $"TempName='{name}'").Rows[0];
             string id = row["ID"].ToString();
@@ -95,7 +93,7 @@ namespace LorreTor.Tests
         public async Task MailTemplateFilesStayInTheirFolder()
         {
             HttpClient admin = await Site.Admin();
-            string name = Unique() + ".html";
+            string name = Site.Unique() + ".html";
             string file = function.VToP("/lib/html/MailTlp/" + name);
             try
             {
@@ -115,8 +113,8 @@ namespace LorreTor.Tests
         {
             HttpClient admin = await Site.Admin();
             Assert.Contains("站长", await admin.GetStringAsync(Mail + "MailSend"));
-            string subject = "Subject " + Unique(), to = Unique() + "@example.com";
-            int user = Site.Insert(new M_UserInfo { UserName = Unique(), Email = Unique() + "@example.org" });
+            string subject = "Subject " + Site.Unique(), to = Site.Unique() + "@example.com";
+            int user = Site.Insert(new M_UserInfo { UserName = Site.Unique(), Email = Site.Unique() + "@example.org" });
             Assert.Contains("邮件发送任务创建成功", await Site.Api(admin, Mail + "MailSend_Submit", "userRange_rad", "email", "Email_T", to + ",", "Subject", subject, "FromName", "站长", "MailBody", "<p>body</p>"));
             Assert.Contains("邮件发送任务创建成功", await Site.Api(admin, Mail + "MailSend_Submit", "userRange_rad", "ulist", "ulist_hid", user.ToString(), "Subject", subject, "MailBody", "b"));
             Assert.Contains("未指定用户", await Site.Api(admin, Mail + "MailSend_Submit", "userRange_rad", "ulist", "Subject", subject));

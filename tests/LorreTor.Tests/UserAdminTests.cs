@@ -13,8 +13,6 @@ namespace LorreTor.Tests
 {
     public class UserAdminTests
     {
-        private static string Unique() { return Guid.NewGuid().ToString("N").Substring(0, 10); }
-
         private static object Cell(string table, string column, string where)
         {
             var dt = DBCenter.Sel(table, where);
@@ -30,7 +28,7 @@ namespace LorreTor.Tests
         public async Task UserRolesAreAlwaysUserRoles()
         {
             HttpClient admin = await Site.Admin();
-            string name = Unique();
+            string name = Site.Unique();
             Assert.Contains("操作成功", await Site.Api(admin, "/Admin/User/Role/UserRoleAdd_Submit", "RoleName", name, "Description", "d", "ZType", "admin"));
             int rid = Convert.ToInt32(Cell("ZL_Role", "RoleID", $"RoleName='{name}'"));
             Assert.Equal("user", Cell("ZL_Role", "ZType", "RoleID=" + rid));
@@ -47,7 +45,7 @@ namespace LorreTor.Tests
         public async Task AdminRolePermissionLetsItsAdminIn()
         {
             HttpClient admin = await Site.Admin();
-            string name = Unique();
+            string name = Site.Unique();
             await Site.Api(admin, "/Admin/User/Role/ARoleAdd_Submit", "RoleName", name, "Description", "editors");
             int rid = Convert.ToInt32(Cell("ZL_Role", "RoleID", $"RoleName='{name}' AND ZType='admin'"));
             Assert.True(await Listed(admin, "/Admin/User/Role/ARole?skey=" + name, rid));
@@ -71,7 +69,7 @@ namespace LorreTor.Tests
         public async Task MemberLevelsAreAddedEditedAndDeleted()
         {
             HttpClient admin = await Site.Admin();
-            string name = Unique();
+            string name = Site.Unique();
             await Site.Api(admin, "/Admin/User/Addon/PointGroup_Submit", "Alias_T", name, "PointRate_T", "x", "Remark_T", "r");
             int id = Convert.ToInt32(Cell("ZL_User_Level", "ID", $"Alias='{name}'"));
             Assert.Equal(0L, Cell("ZL_User_Level", "PointRate", "ID=" + id));
@@ -87,7 +85,7 @@ namespace LorreTor.Tests
         public async Task LogsAreFilteredByTypeDatesAndKey()
         {
             HttpClient admin = await Site.Admin();
-            string name = Unique();
+            string name = Site.Unique();
             int uid = Site.Insert(new M_UserInfo { UserName = name });
             int money = Site.Insert(new M_UserExpHis { UserID = uid, ScoreType = 1, HisTime = new DateTime(2026, 3, 31, 23, 0, 0) });
             int point = Site.Insert(new M_UserExpHis { UserID = uid, ScoreType = 2, HisTime = new DateTime(2026, 3, 15) });
@@ -97,7 +95,7 @@ namespace LorreTor.Tests
             Assert.False(await Listed(admin, url, point));
             Assert.False(await Listed(admin, url, early));
             Assert.True(await Listed(admin, url + "&type=2", point));
-            Assert.False(await Listed(admin, "/Admin/User/Addon/VMoneyLog?skey_t=" + Unique(), money));
+            Assert.False(await Listed(admin, "/Admin/User/Addon/VMoneyLog?skey_t=" + Site.Unique(), money));
 
             int signed = Site.Insert(new M_PrizeTaskLog { UserID = uid, TaskKey = "Global.SignIn", CDate = new DateTime(2026, 4, 2) });
             int other = Site.Insert(new M_PrizeTaskLog { UserID = uid, TaskKey = "Global.RealNameAuth", CDate = new DateTime(2026, 4, 2) });
@@ -129,7 +127,7 @@ namespace LorreTor.Tests
         public async Task RealNameAuditCompletesTheUsersTask()
         {
             HttpClient admin = await Site.Admin();
-            int uid = Site.Insert(new M_UserInfo { UserName = Unique() });
+            int uid = Site.Insert(new M_UserInfo { UserName = Site.Unique() });
             int id = Site.Insert(new M_User_RealNameAuth { UserID = uid, RealName = "张三" });
             Assert.Contains("张三", await admin.GetStringAsync("/Admin/User/Addon/RealNameAuthAdd?id=" + id));
             Assert.Contains("参数错误", await admin.GetStringAsync("/Admin/User/Addon/RealNameAuthAdd?id=999999"));
@@ -150,7 +148,7 @@ namespace LorreTor.Tests
         public async Task AdminSendsMessagesAndCannotEditSentOrOthers()
         {
             HttpClient admin = await Site.Admin();
-            string name = Unique();
+            string name = Site.Unique();
             int uid = Site.Insert(new M_UserInfo { UserName = name });
             Assert.Contains("value=\"" + uid + "\"", await admin.GetStringAsync("/Admin/User/Message/MessageSend?name=" + name + "&title=Hi"));
             Assert.Contains("发送成功", await Site.Api(admin, "/Admin/User/Message/Message_Add", "title_t", "<b>" + name, "content_t", "body", "refer_hid", uid.ToString()));
@@ -173,7 +171,7 @@ namespace LorreTor.Tests
         public async Task WithdrawalsAreAcceptedOrRejectedOnce()
         {
             HttpClient admin = await Site.Admin();
-            int uid = Site.Insert(new M_UserInfo { UserName = Unique() });
+            int uid = Site.Insert(new M_UserInfo { UserName = Site.Unique() });
             int accept = Site.Insert(new M_Cash { UserID = uid, money = 100, WithDrawFee = 2 });
             int reject = Site.Insert(new M_Cash { UserID = uid, money = 50, WithDrawFee = 1.5 });
             Assert.True(await Listed(admin, "/Admin/User/Promo/WD?s=0&uids=" + uid, accept));
@@ -200,7 +198,7 @@ namespace LorreTor.Tests
         public async Task PromotionsAreFilteredByPromoterModeAndDates()
         {
             HttpClient admin = await Site.Admin();
-            string name = Unique();
+            string name = Site.Unique();
             int hit = Site.Insert(new M_User_Promo { PUserID = 77, UserName = name, Mode = "qr", CDate = new DateTime(2026, 5, 5) });
             int miss = Site.Insert(new M_User_Promo { PUserID = 78, UserName = name, Mode = "qr", CDate = new DateTime(2026, 5, 5) });
             string url = "/Admin/User/Promo/PromoList?puid=77&mode_dp=qr&sdate=2026-05-01&edate=2026-05-05&skey=" + name;
