@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
 using EvreTix.Common;
 using EvreTix.Model;
 using EvreTix.SQLDAL;
@@ -78,6 +79,12 @@ namespace EvreTix.BLL
         public bool UpdateByField(string field, object value, string ids)
         {
             return SafeSC.CheckIDS(ids) && DBCenter.UpdateSQL(TbName, field + "=@value", PK + " IN (" + ids + ")", new List<SqlParameter> { new SqlParameter("value", value) });
+        }
+
+        /// <summary>The field of the rows of the ids, comma separated; "" unless the ids pass SafeSC.CheckIDS.</summary>
+        protected string SelFieldByIDS(string field, string ids)
+        {
+            return SafeSC.CheckIDS(ids) ? string.Join(",", DBCenter.SelWithField(TbName, field, PK + " IN (" + ids + ")").Rows.Cast<DataRow>().Select(dr => dr[0])) : "";
         }
 
         /// <summary>Deletes the rows of the ids, when they pass SafeSC.CheckIDS.</summary>

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
-using System.Linq;
 using EvreTix.Common;
 using EvreTix.Model;
 using EvreTix.Model.MIS;
@@ -25,7 +24,7 @@ namespace EvreTix.BLL
         /// <summary>The titles of the documents, comma separated.</summary>
         public string SelTitleByIDS(string ids)
         {
-            return SafeSC.CheckIDS(ids) ? string.Join(",", DBCenter.SelWithField(TbName, "Title", "ID IN (" + ids + ")").Rows.Cast<DataRow>().Select(dr => dr[0])) : "";
+            return SelFieldByIDS("Title", ids);
         }
 
         public DataTable Sel(Filter_OADocument filter)

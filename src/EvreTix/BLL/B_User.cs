@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 using System.Data.SqlClient;
 using EvreTix.BLL.User;
 using EvreTix.Common;
@@ -42,7 +41,7 @@ namespace EvreTix.BLL
         /// <summary>The names of the users of the ids, comma separated.</summary>
         public string GetUserNameByIDS(string ids)
         {
-            return SafeSC.CheckIDS(ids) ? string.Join(",", DBCenter.SelWithField(TbName, "UserName", "UserID IN (" + ids + ")").Rows.Cast<System.Data.DataRow>().Select(dr => dr[0])) : "";
+            return SelFieldByIDS("UserName", ids);
         }
 
         public bool CheckLogin()
