@@ -116,17 +116,25 @@ namespace LorreTor
     /// <summary>
     /// Binds an action's M_ model from the request: its columns are fields, which MVC's own
     /// binding leaves alone, and its public settable properties. A value that does not convert
-    /// leaves the member as it is.
+    /// leaves the member as it is. A string parameter "ids" gets every posted value, joined with
+    /// commas as Ctrl.ids joins them.
     /// </summary>
     public class ModelFieldBinder : IModelBinderProvider, IModelBinder
     {
         public IModelBinder GetBinder(ModelBinderProviderContext context)
         {
-            return typeof(M_Base).IsAssignableFrom(context.Metadata.ModelType) ? this : null;
+            bool ids = context.Metadata.ModelType == typeof(string) && context.Metadata.ParameterName == "ids";
+            return ids || typeof(M_Base).IsAssignableFrom(context.Metadata.ModelType) ? this : null;
         }
 
         public Task BindModelAsync(ModelBindingContext context)
         {
+            if (context.ModelType == typeof(string))
+            {
+                ValueProviderResult ids = context.ValueProvider.GetValue(context.ModelName);
+                if (ids != ValueProviderResult.None) { context.Result = ModelBindingResult.Success(ids.ToString()); }
+                return Task.CompletedTask;
+            }
             M_Base model = (M_Base)Activator.CreateInstance(context.ModelType);
             var members = model.Columns().Select(f => (f.Name, f.FieldType, (Action<object>)(v => f.SetValue(model, v))))
                 .Concat(context.ModelType.GetProperties().Where(p => p.SetMethod != null && p.SetMethod.IsPublic).Select(p => (p.Name, p.PropertyType, (Action<object>)(v => p.SetValue(model, v)))));

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using EvreTix.Common;
 using EvreTix.Model;
 using EvreTix.Model.Content;
+using EvreTix.Model.MarkDown;
 using EvreTix.SQLDAL;
 using Xunit;
 
@@ -47,12 +48,13 @@ namespace LorreTor.Tests
         public async Task ContentAuditIsSubmittedCancelledAndDecided()
         {
             HttpClient admin = await Site.Admin();
-            int gid = Article(1, "<p>正文内容</p>");
-            await Site.Api(admin, Addon + "ConAudit_API", "action", "publish", "ids", "" + gid, "remind", "请审核");
+            int gid = Article(1, "<p>正文内容</p>"), kept = Article(1, "");
+            await Site.Api(admin, Addon + "ConAudit_API", "action", "publish", "ids", kept + "," + gid, "remind", "请审核");
             int first = Convert.ToInt32(Cell("ZL_Content_Audit", "ID", "Gid=" + gid));
             Assert.Equal("请审核", Cell("ZL_Content_Audit", "Remind", "ID=" + first));
-            await Site.Api(admin, Addon + "ConAudit_API", "action", "cancel", "ids", "" + gid);
+            await Site.Api(admin, Addon + "ConAudit_API", "action", "cancel", "ids", "" + first);
             Assert.Equal(-2L, Cell("ZL_Content_Audit", "Status", "ID=" + first));
+            Assert.Equal(0L, Cell("ZL_Content_Audit", "Status", "Gid=" + kept));
 
             await Site.Api(admin, Addon + "ConAudit_API", "action", "publish", "ids", "" + gid, "remind", "再审");
             int second = Convert.ToInt32(Cell("ZL_Content_Audit", "ID", $"Gid={gid} AND Status=0"));
@@ -88,10 +90,11 @@ namespace LorreTor.Tests
         {
             HttpClient admin = await Site.Admin();
             int mine = Site.Insert(new M_Content_VerBak { Gid = 777, ZType = "content", Title = "v1" }), other = Site.Insert(new M_Content_VerBak { Gid = 778, ZType = "content" });
+            int second = Site.Insert(new M_Content_VerBak { Gid = 777, ZType = "content", Title = "v2" });
             string list = await admin.GetStringAsync(Addon + "VerBak?id=777");
             Assert.True(Has(list, mine) && !Has(list, other));
-            Assert.Equal("1", await Site.Api(admin, Addon + "VerBak_Del", "ids", "" + mine));
-            Assert.Equal(0, DBCenter.Sel("ZL_Content_VerBak", "ID=" + mine).Rows.Count);
+            Assert.Equal("1", await Site.Api(admin, Addon + "VerBak_Del", "ids", "" + mine, "ids", "" + second));
+            Assert.Equal(0, DBCenter.Sel("ZL_Content_VerBak", $"ID IN ({mine},{second})").Rows.Count);
         }
 
         [Fact]
@@ -162,9 +165,10 @@ namespace LorreTor.Tests
             Assert.Equal("blue", Cell("ZL_MarkDown", "MDColor", "ID=" + id));
             Assert.True(Has(await admin.GetStringAsync("/Admin/Content/MarkDown/Index?psize=1000"), id));
 
-            await Site.Api(admin, "/Admin/Content/MarkDown/Dels", "ids", "" + id);
+            int other = Site.Insert(new M_MarkDown { MDName = name + "b" });
+            await Site.Api(admin, "/Admin/Content/MarkDown/Dels", "ids", "" + id, "ids", "" + other);
             Assert.False(File.Exists(Path.Combine(function.ContentRoot, path)));
-            Assert.Equal(0, DBCenter.Sel("ZL_MarkDown", "ID=" + id).Rows.Count);
+            Assert.Equal(0, DBCenter.Sel("ZL_MarkDown", $"ID IN ({id},{other})").Rows.Count);
         }
     }
 }

@@ -206,9 +206,13 @@ namespace LorreTor.Tests
             Assert.Contains("value=\"" + name + "\"", await admin.GetStringAsync(q + "TaskEdit/" + id));
             Assert.Equal("true", await Site.Api(admin, q + "TaskUpdate", "Id", id, "Name", name + "x", "Url", Site.WxPayHost + "/ping", "ExecuteType", "Repeat", "Times", "3", "Interval", "3600"));
             Assert.Equal(3L, DBCenter.Sel("ZL_QuartzNetTask", "ID=" + id).Rows[0]["Times"]);
-            Assert.Contains("value=\"" + id + "\"", await admin.GetStringAsync(q + "TaskList?type=0&status=0&psize=1000"));
-            Assert.Equal("true", await Site.Api(admin, q + "TaskDelete/" + id));
-            Assert.Equal(0, DBCenter.Sel("ZL_QuartzNetTask", "ID=" + id).Rows.Count);
+            string list = await admin.GetStringAsync(q + "TaskList?type=0&status=0&psize=1000");
+            Assert.Contains("value=\"" + id + "\"", list);
+            Assert.Contains("action=\"TaskDeleteRange\"", list);
+            await Site.Api(admin, q + "TaskAdd", "Name", name + "2", "Url", Site.WxPayHost + "/ping", "ExecuteType", "Once");
+            string second = DBCenter.Sel("ZL_QuartzNetTask", $"Name='{name}2'").Rows[0]["ID"].ToString();
+            Assert.Equal("true", await Site.Api(admin, q + "TaskDeleteRange", "ids", id, "ids", second));
+            Assert.Equal(0, DBCenter.Sel("ZL_QuartzNetTask", $"ID IN ({id},{second})").Rows.Count);
             Assert.Equal("false", await Site.Api(admin, q + "TaskDeleteRange", "ids", "x"));
         }
 

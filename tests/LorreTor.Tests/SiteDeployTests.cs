@@ -42,14 +42,18 @@ namespace LorreTor.Tests
         public async Task SitesAreMadeFromFolderAndGitTemplates()
         {
             HttpClient admin = await Site.Admin();
-            Assert.Contains("<option>basic</option>", await admin.GetStringAsync(S + "SiteAdd"));
+            string add = await admin.GetStringAsync(S + "SiteAdd");
+            Assert.Contains("<option>basic</option>", add);
+            Assert.Contains("<option>basic-git</option>", add);
             var (id, path) = await Add(admin, 0, "basic", "/app/");
             Assert.Equal(3L, Status(id));
             Assert.Contains("VUE_APP_API=http://api.test/", File.ReadAllText(Path.Combine(Sites, path, ".env")));
             string config = File.ReadAllText(Path.Combine(Sites, path, "vue.config.js"));
             Assert.Contains("publicPath: \"/app/\"", config);
             Assert.Contains("assetsDir: \"static\"", config);
-            Assert.Contains("SiteDetail/" + id + "\"", await admin.GetStringAsync(S + "SiteList?psize=1000"));
+            string list = await admin.GetStringAsync(S + "SiteList?psize=1000");
+            Assert.Contains("SiteDetail/" + id + "\"", list);
+            Assert.Contains("action=\"SiteDeleteRange\"", list);
             await Assert.ThrowsAsync<ArgumentException>(() => Site.Post(admin, S + "SiteAdd", "Path", "../outside", "Type", "0", "TemplateName", "basic"));
 
             string repo = Path.Combine(function.ContentRoot, "App_Data/git/basic.git"), work = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
@@ -71,7 +75,9 @@ namespace LorreTor.Tests
         {
             HttpClient admin = await Site.Admin();
             var (id, path) = await Add(admin, 0, "basic", "/pub" + Guid.NewGuid().ToString("N") + "/");
-            Assert.Contains("left-pad", await admin.GetStringAsync(S + "SiteDetail/" + id));
+            string detail = await admin.GetStringAsync(S + "SiteDetail/" + id);
+            Assert.Contains("left-pad", detail);
+            Assert.Contains("post('SiteDelete')", detail);
             Assert.False((bool)(await Site.Api(admin, S + "SitePublish/" + id) == "true"));
 
             Assert.True((bool)(await Command(admin, id, 1))["status"]);
@@ -135,7 +141,7 @@ namespace LorreTor.Tests
             var (a, _) = await Add(admin, 0, "basic");
             var (b, _) = await Add(admin, 0, "basic");
             Assert.Equal("false", await Site.Api(admin, S + "SiteDeleteRange", "ids", "x"));
-            Assert.Equal("true", await Site.Api(admin, S + "SiteDeleteRange", "ids", a + "," + b));
+            Assert.Equal("true", await Site.Api(admin, S + "SiteDeleteRange", "ids", "" + a, "ids", "" + b));
             Assert.Equal(0, DBCenter.Sel("ZL_SiteDeploy", $"ID IN ({a},{b})").Rows.Count);
         }
     }

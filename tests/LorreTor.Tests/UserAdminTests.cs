@@ -163,7 +163,7 @@ namespace LorreTor.Tests
 
             Assert.Contains("body", await admin.GetStringAsync("/Admin/User/Message/MessageRead?id=" + id));
             Assert.True(await Listed(admin, "/Admin/User/Message/Message?psize=1000&orderBy=Title", id));
-            await Site.Api(admin, "/Admin/User/Message/Message_API", "action", "DEL", "ids", id + "," + draft + "," + others);
+            await Site.Api(admin, "/Admin/User/Message/Message_API", "action", "DEL", "ids", "" + id, "ids", draft + "," + others);
             Assert.Null(Cell("ZL_Message", "MsgID", $"MsgID IN ({id},{draft},{others})"));
         }
 

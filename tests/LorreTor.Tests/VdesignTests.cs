@@ -217,7 +217,7 @@ namespace LorreTor.Tests
             Assert.Contains("发布站点", await user.GetStringAsync(U + "SiteChangeLog/" + site));
 
             int msg = Site.Insert(new M_VdesignMessage { SiteID = site, Poster = "访客", Content = "请问" });
-            Assert.Contains("value=\"" + msg + "\"", await user.GetStringAsync(U + "SiteMessage/" + site));
+            Assert.Contains("/User/Vdesign/SiteMessagReplyList/" + msg + "\"", await user.GetStringAsync(U + "SiteMessage/" + site));
             Assert.Equal("1", await Site.Api(user, U + "Site_API?status=99&siteId=" + site, "action", "message_audit", "ids", "" + msg));
             Assert.Equal(99L, DBCenter.Sel("ZL_Vdesign_Message", "ID=" + msg).Rows[0]["Status"]);
             Assert.Contains("操作成功", await Site.Api(user, U + "SiteMessagReply_Submit", "ReferenceID", "" + msg, "content", "您好"));
@@ -227,7 +227,11 @@ namespace LorreTor.Tests
             int article = Convert.ToInt32(DBHelper.ExecuteScalar($"INSERT INTO ZL_CommonModel (Title, TableName, Inputer) VALUES ('我的文章', 'ZL_C_Article', '{uname}');SELECT last_insert_rowid();"));
             Assert.Equal("1", await Site.Api(user, U + "Site_API", "action", "article_bind", "articleId", "" + article, "siteId", "" + site));
             Assert.Contains("我的文章", await user.GetStringAsync(U + "SiteArticle/" + site));
-            Assert.Contains("我的文章", await user.GetStringAsync(U + "SiteArticleBind/" + site));
+            string bind = await user.GetStringAsync(U + "SiteArticleBind/" + site);
+            Assert.Contains("我的文章", bind);
+            Assert.Contains("name=\"id\" value=\"" + site + "\"", bind);
+            Assert.Equal("1", await Site.Api(user, U + "Site_API", "action", "article_bind_del", "ids", "" + article, "id", "" + site));
+            Assert.DoesNotContain("我的文章", await user.GetStringAsync(U + "SiteArticle/" + site));
             int goods = Convert.ToInt32(DBHelper.ExecuteScalar($"INSERT INTO ZL_Commodities (Proname, UserID) VALUES ('我的商品', {uid});SELECT last_insert_rowid();"));
             Assert.Equal("1", await Site.Api(user, U + "Site_API", "action", "shop_bind", "commodityId", "" + goods, "siteId", "" + site));
             Assert.Contains("我的商品", await user.GetStringAsync(U + "SiteShop/" + site));

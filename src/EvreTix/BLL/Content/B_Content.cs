@@ -59,10 +59,10 @@ namespace EvreTix.BLL.Content
             }
         }
 
-        /// <summary>Cancels the admin's waiting audits of the items of the ids.</summary>
+        /// <summary>Cancels the admin's waiting audits of the ids, as the audit list ticks them.</summary>
         public bool F_SU_Cancel(string ids, M_AdminInfo admin)
         {
-            return SafeSC.CheckIDS(ids) && DBCenter.UpdateSQL(TbName, "Status=-2", "Gid IN (" + ids + ") AND Status=0 AND CUser=@uid", new List<SqlParameter> { new SqlParameter("uid", admin.AdminId) });
+            return SafeSC.CheckIDS(ids) && DBCenter.UpdateSQL(TbName, "Status=-2", "ID IN (" + ids + ") AND Status=0 AND CUser=@uid", new List<SqlParameter> { new SqlParameter("uid", admin.AdminId) });
         }
 
         public bool F_SJ_Sure(int id, M_AdminInfo admin)
