@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -7,8 +8,10 @@ using System.Text.Encodings.Web;
 using System.Text.Unicode;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Authentication.Cookies;
+using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Mvc.ApplicationModels;
 using Microsoft.AspNetCore.Mvc.ModelBinding;
@@ -45,11 +48,12 @@ namespace LorreTor
             });
             services.AddAuthentication(CookieAuthenticationDefaults.AuthenticationScheme).AddCookie(o =>
             {
-                // An admin page sends an anonymous or non-admin visitor to the admin log-in, any
-                // other page to the user log-in.
+                // A page that needs an admin sends an anonymous or non-admin visitor to the admin
+                // log-in, any other page to the user log-in.
                 o.Events.OnRedirectToLogin = o.Events.OnRedirectToAccessDenied = ctx =>
                 {
-                    string login = ctx.Request.Path.StartsWithSegments("/Admin") ? "/Admin/Login" : "/User/Login";
+                    bool admin = ctx.HttpContext.GetEndpoint()?.Metadata.GetOrderedMetadata<AuthorizeAttribute>().Any(a => a.Policy == "Admin") == true;
+                    string login = admin ? "/Admin/Login" : "/User/Login";
                     ctx.Response.Redirect(login + "?ReturnUrl=" + System.Uri.EscapeDataString(ctx.Request.Path + ctx.Request.QueryString));
                     return Task.CompletedTask;
                 };
@@ -69,6 +73,11 @@ namespace LorreTor
             // Paths such as "./wwwroot/UploadFiles" are taken from the site's folder.
             Directory.SetCurrentDirectory(env.ContentRootPath);
             function.WebRoot = env.WebRootPath;
+            // A date's default text is the one it is stored as, which the given SQL compares with.
+            CultureInfo culture = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+            culture.DateTimeFormat.ShortDatePattern = "yyyy-MM-dd";
+            culture.DateTimeFormat.LongTimePattern = "HH:mm:ss";
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.CurrentCulture = culture;
             HttpService.ApiHost = config["WxPayApiHost"] ?? HttpService.ApiHost;
             B_EMailHelper.From = config["Mail:From"];
             B_EMailHelper.PickupDirectory = Path.Combine(env.ContentRootPath, config["Mail:PickupDirectory"]);
@@ -78,6 +87,7 @@ namespace LorreTor
             B_LicenceFiles.Fonts = config["PdfFonts"].Split(';');
             Stubs.Sms.SmsGateway.LogFile = Path.Combine(env.ContentRootPath, config["SmsGatewayLog"]);
             DBHelper.Init(Path.Combine(env.ContentRootPath, config["Database"].TrimStart('/')), Path.Combine(env.ContentRootPath, "App_Data/schema.sql"));
+            new Evretix.Extend.QuartzNET.Utils.ScheduleTaskHandler(app.ApplicationServices.GetRequiredService<ISchedulerFactory>()).RestoreAsync().Wait();
             app.UseStaticFiles();
             app.UseRouting();
             app.UseAuthentication();

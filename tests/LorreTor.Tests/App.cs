@@ -24,10 +24,12 @@ namespace LorreTor.Tests
     {
         public static readonly Site App = new Site();
 
+        /// <summary>The database, which a host made by WithWebHostBuilder shares.</summary>
+        private readonly string db = "App_Data/test-" + Guid.NewGuid().ToString("N") + ".db";
+
         protected override void ConfigureWebHost(IWebHostBuilder builder)
         {
             builder.UseSolutionRelativeContentRoot("src", AppContext.BaseDirectory, "*.slnx");
-            string db = "App_Data/test-" + Guid.NewGuid().ToString("N") + ".db";
             AppDomain.CurrentDomain.ProcessExit += (s, e) => System.IO.File.Delete(System.IO.Path.Combine(function.ContentRoot, db));
             builder.ConfigureServices(s => s.AddSingleton<IStartupFilter>(new ConnectionIds()));
             builder.ConfigureAppConfiguration(c => c.AddInMemoryCollection(new Dictionary<string, string> { { "Database", db }, { "WxPayApiHost", WxPayHost } }));

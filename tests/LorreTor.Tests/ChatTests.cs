@@ -70,6 +70,9 @@ namespace LorreTor.Tests
             Assert.True(await Ok(a, "action", "trtc_endmsg", "msgId", id));
             Assert.Contains("视频聊天已结束", (string)DBCenter.Sel("ZL_ChatMsg", "ID=" + id).Rows[0]["Content"]);
             Assert.Equal(aid, (int)JArray.Parse((string)(await Room(b, "action", "concatlog"))["result"]).First()["uid"]);
+            string tomorrow = DateTime.Now.AddDays(1).ToString("yyyy-MM-dd");
+            Assert.Equal(aid, (int)JArray.Parse((string)(await Room(b, "action", "concatlog", "edate", tomorrow))["result"]).First()["uid"]);
+            Assert.Empty(JArray.Parse((string)(await Room(b, "action", "concatlog", "sdate", tomorrow))["result"]));
 
             string gid = (string)(await Room(a, "action", "group_add", "name", "群"))["result"];
             await Room(a, "action", "sendmsg", "type", "group", "receiver", gid, "content", "群聊");

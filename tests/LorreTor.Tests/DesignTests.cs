@@ -62,6 +62,7 @@ namespace LorreTor.Tests
 
             string uname = (string)DBCenter.Sel("ZL_User", "UserID=" + uid).Rows[0]["UserName"];
             string dir = function.VToP($"/UploadFiles/User/{uname}{uid}/");
+            foreach (string page in new[] { "SceneBg", "SceneShape" }) { Assert.Equal(HttpStatusCode.OK, (await user.GetAsync($"/Design/{page}?owner=mine")).StatusCode); }
             Directory.CreateDirectory(dir);
             using (var image = new Image<Rgba32>(50, 40)) { image.SaveAsPng(Path.Combine(dir, "photo.png")); }
             Assert.Contains($"/UploadFiles/User/{uname}{uid}/photo.png", await user.GetStringAsync("/Design/SceneBg?owner=mine"));

@@ -12,6 +12,7 @@ using EvreTix.Components;
 using EvreTix.Model;
 using EvreTix.SQLDAL;
 using Newtonsoft.Json.Linq;
+using Quartz.Impl;
 using Xunit;
 
 namespace LorreTor.Tests
@@ -209,8 +210,19 @@ namespace LorreTor.Tests
             string list = await admin.GetStringAsync(q + "TaskList?type=0&status=0&psize=1000");
             Assert.Contains("value=\"" + id + "\"", list);
             Assert.Contains("action=\"TaskDeleteRange\"", list);
-            await Site.Api(admin, q + "TaskAdd", "Name", name + "2", "Url", Site.WxPayHost + "/ping", "ExecuteType", "Once");
+
+            // After a restart the stored tasks run again, and the paused ones stay paused.
+            Assert.Equal("true", await Site.Api(admin, q + "TaskUpdate", "Id", id, "Name", name, "Url", Site.WxPayHost + "/ping", "ExecuteType", "Repeat", "Interval", "1"));
+            await Site.Api(admin, q + "TaskAdd", "Name", name + "2", "Url", Site.WxPayHost + "/ping", "ExecuteType", "Repeat", "Interval", "1");
             string second = DBCenter.Sel("ZL_QuartzNetTask", $"Name='{name}2'").Rows[0]["ID"].ToString();
+            await Site.Api(admin, q + "TaskPause/" + second);
+            await (await new StdSchedulerFactory().GetScheduler()).Shutdown(true);
+            int Runs(string task) => Convert.ToString(DBCenter.Sel("ZL_QuartzNetTask", "ID=" + task).Rows[0]["Log"]).Split('\n').Length;
+            int ran = Runs(id), paused = Runs(second);
+            using (var restarted = Site.App.WithWebHostBuilder(b => { })) { restarted.CreateClient().Dispose(); }
+            for (int i = 0; i < 50 && Runs(id) == ran; i++) { await Task.Delay(100); }
+            Assert.True(Runs(id) > ran);
+            Assert.Equal(paused, Runs(second));
             Assert.Equal("true", await Site.Api(admin, q + "TaskDeleteRange", "ids", id, "ids", second));
             Assert.Equal(0, DBCenter.Sel("ZL_QuartzNetTask", $"ID IN ({id},{second})").Rows.Count);
             Assert.Equal("false", await Site.Api(admin, q + "TaskDeleteRange", "ids", "x"));

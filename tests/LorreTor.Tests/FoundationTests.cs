@@ -78,6 +78,7 @@ namespace LorreTor.Tests
         [InlineData("/Admin/Mobile/Index", "移动端")]
         [InlineData("/Admin/Mobile/MobileBrower", "手机端访问")]
         [InlineData("/Admin/Printer/Index", "打印机")]
+        [InlineData("/Tools/Default", "系统工具")]
         public async Task AdminPagesNeedLogin(string url, string title)
         {
             var anonymous = await Site.Client().GetAsync(url);

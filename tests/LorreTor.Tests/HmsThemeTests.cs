@@ -33,7 +33,8 @@ namespace LorreTor.Tests
             Assert.Contains("我的主题", await user.GetStringAsync("/Vdesign/Hms"));
             foreach (string page in new[] { "Hms_huawei", "Hms_oppo", "Hms_vivo", "Hms_xiaomi" }) { Assert.Contains("主题制作", await user.GetStringAsync("/Vdesign/" + page)); }
 
-            JObject huawei = JObject.Parse(await Site.Api(user, "/Vdesign/Hms_huawei_packaging?system=emui12", "device", "phone", "unlock", "", "wallpaper", "",
+            Assert.Contains("name=\"unlock\"", await user.GetStringAsync("/Vdesign/Hms_huawei"));
+            JObject huawei = JObject.Parse(await Site.Api(user, "/Vdesign/Hms_huawei_packaging?system=emui12", "device", "phone", "unlock", "dynamic", "wallpaper", "",
                 "options", Option.Replace("{0}", "description.xml").Replace("{1}", "version"),
                 "description", "{\"title\":\"Sea\",\"titleCN\":\"海\",\"author\":\"A\",\"designer\":\"D\",\"introduce\":\"blue\"}"));
             XmlDocument hw = Description((string)JObject.Parse((string)huawei["result"])["phone"], "description.xml");

@@ -82,7 +82,12 @@ namespace LorreTor.Tests
         {
             var (user, uid) = await Site.User();
             Assert.Contains("Start?fid=1", await user.GetStringAsync("/Office/Flow/FlowList"));
-            Assert.Contains("name=\"txt_Reason\"", await user.GetStringAsync("/Office/Flow/Start?fid=1"));
+            string start = await user.GetStringAsync("/Office/Flow/Start?fid=1");
+            Assert.Contains("name=\"txt_Reason\"", start);
+            string draft = Regex.Match(start, "name=\"content_t\" value=\"(\\d+)\"").Groups[1].Value;
+            Assert.Equal(HttpStatusCode.OK, (await user.GetAsync("/Office/Flow/ContentEditor?gid=" + draft)).StatusCode);
+            Assert.Contains("保存成功", await Site.Api(user, "/Office/Flow/ContentEditor_Submit?gid=" + draft, "content_t", "<p>草稿</p>"));
+            Assert.Contains("草稿", await user.GetStringAsync("/Office/Flow/ContentEditor?gid=" + draft));
             int id = await Start(user, 1, "[{\"ID\":1,\"BindUser\":\"7,8\"},{\"ID\":2,\"BindUser\":\"9\"}]", "txt_Reason", "看病", "txt_Days", "2");
             DataRow doc = Doc("ID=" + id);
             Assert.Equal(1L, doc["Status"]);

@@ -97,6 +97,10 @@ namespace LorreTor.Tests
             Assert.Equal(0L, Status(id) & 2L);
             Assert.True((bool)(await Command(admin, id, 0))["status"]);
             Assert.True(File.Exists(Path.Combine(Sites, path, "package.json")));
+            DBCenter.UpdateSQL("ZL_SiteDeploy", "PackageType=1", "ID=" + id);
+            File.Delete(Path.Combine(Sites, path, "package.json"));
+            Assert.True((bool)(await Command(admin, id, 0))["status"]);
+            Assert.True(File.Exists(Path.Combine(Sites, path, "package.json")));
         }
 
         [Fact]

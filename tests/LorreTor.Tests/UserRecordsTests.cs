@@ -107,6 +107,8 @@ namespace LorreTor.Tests
             int order = Site.Insert(new M_OrderList { OrderNo = orderNo });
             Assert.Equal("/Admin/Order/OrderListInfo?ID=" + order, (await admin.GetAsync("/Admin/Shop/Refund/ShowOrder?orderNo=" + orderNo)).Headers.Location.OriginalString);
             Assert.Contains("订单不存在", await admin.GetStringAsync("/Admin/Shop/Refund/ShowOrder?orderNo=none"));
+            Assert.Contains(orderNo, await admin.GetStringAsync("/Admin/Order/OrderListInfo?ID=" + order));
+            Assert.StartsWith("/Admin/Login", (await Site.Client().GetAsync("/Admin/Order/OrderListInfo?ID=" + order)).Headers.Location.OriginalString);
         }
     }
 }

@@ -82,11 +82,15 @@ namespace EvreTix.BLL
 
     public class OACommon
     {
-        /// <summary>Makes the content item of the document in the node, in the table of the model, and returns its GeneralID.</summary>
+        /// <summary>
+        /// Makes the content item of the document in the node: the row of the model's table with the
+        /// document's content, and the item that points at it; returns its GeneralID.
+        /// </summary>
         public int AddContentToNode(M_OA_Document doc, int nodeId, int modelId, DataTable fields)
         {
             string table = System.Convert.ToString(DBCenter.ExecuteScala("ZL_Model", "TableName", "ID=" + modelId));
-            return DBCenter.Insert(new Model.Content.M_CommonModel { NodeID = nodeId, Title = doc.Title, TableName = table, Inputer = doc.UserName });
+            int itemId = DBCenter.Insert(table, "content", "@content", new[] { new SqlParameter("content", doc.Content) });
+            return DBCenter.Insert(new Model.Content.M_CommonModel { NodeID = nodeId, Title = doc.Title, TableName = table, Inputer = doc.UserName, ItemID = itemId });
         }
     }
 }

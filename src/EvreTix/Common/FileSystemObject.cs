@@ -28,7 +28,8 @@ namespace EvreTix.Common
 
     public static class PageCommon
     {
-        public static int GetPageCount(int psize, int count) { return (count + psize - 1) / psize; }
+        /// <summary>The pages that count items fill; an empty list has one page.</summary>
+        public static int GetPageCount(int psize, int count) { return Math.Max(1, (count + psize - 1) / psize); }
     }
 
     public static class ImageDealLib

@@ -3,6 +3,7 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using EvreTix.BLL.QuartzNet;
 using EvreTix.Extend.QuartzNET.Utils;
+using EvreTix.Model;
 using EvreTix.Model.Task;
 using Quartz;
 
@@ -94,6 +95,13 @@ namespace Evretix.Extend.QuartzNET.Utils
             await (await Scheduler()).ScheduleJob(Job(task.Id), new[] { trigger }, true);
         }
 
+        /// <summary>Schedules the task, paused when its status is 1.</summary>
+        private async Task Schedule(QuartzNetModel task, int status)
+        {
+            await Schedule(task);
+            if (status == 1) { await (await Scheduler()).PauseJob(Key(task.Id)); }
+        }
+
         public async Task<bool> AddAsync(QuartzNetModel task)
         {
             task.Id = taskBll.Insert(task.ToModel(new M_QuartzNetTask()));
@@ -106,9 +114,21 @@ namespace Evretix.Extend.QuartzNET.Utils
             M_QuartzNetTask model = taskBll.SelReturnModel(task.Id);
             if (model == null) { return false; }
             taskBll.UpdateByID(task.ToModel(model));
-            await Schedule(task);
-            if (model.Status == 1) { await (await Scheduler()).PauseJob(Key(task.Id)); }
+            await Schedule(task, model.Status);
             return true;
+        }
+
+        /// <summary>Schedules the stored tasks again, as the site starts; none runs before the paused ones are paused.</summary>
+        public async Task RestoreAsync()
+        {
+            IScheduler scheduler = await Scheduler();
+            await scheduler.Standby();
+            foreach (System.Data.DataRow dr in EvreTix.SQLDAL.DBCenter.Sel(taskBll.TbName).Rows)
+            {
+                M_QuartzNetTask model = new M_QuartzNetTask().GetModelFromReader(dr);
+                await Schedule(new QuartzNetModel(model), model.Status);
+            }
+            await scheduler.Start();
         }
 
         public async Task<bool> StartNowAsync(QuartzNetModel task)

@@ -208,7 +208,7 @@ namespace LorreTor.Areas.Admin.Controllers.Label
             switch (sd_type)
             {
                 case SiteCommandType.Init:
-                    cmd = model.PackageType == PackageType.Npm ? "npm init" : "yarn init";
+                    cmd = model.PackageType == PackageType.Npm ? "npm init" : "yarn init --yes";
                     commandOut = VueSiteHelper.ExecuteCommand(path, cmd);
                     result.Status = VueSiteHelper.IsPackageJsonExist(path);
                     if (result.Status)
