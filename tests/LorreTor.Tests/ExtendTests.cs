@@ -211,20 +211,23 @@ namespace LorreTor.Tests
             Assert.Contains("value=\"" + id + "\"", list);
             Assert.Contains("action=\"TaskDeleteRange\"", list);
 
-            // After a restart the stored tasks run again, and the paused ones stay paused.
+            // After a restart the stored tasks run on, the paused ones stay paused and a past one-off does not run again.
             Assert.Equal("true", await Site.Api(admin, q + "TaskUpdate", "Id", id, "Name", name, "Url", Site.WxPayHost + "/ping", "ExecuteType", "Repeat", "Interval", "1"));
             await Site.Api(admin, q + "TaskAdd", "Name", name + "2", "Url", Site.WxPayHost + "/ping", "ExecuteType", "Repeat", "Interval", "1");
             string second = DBCenter.Sel("ZL_QuartzNetTask", $"Name='{name}2'").Rows[0]["ID"].ToString();
             await Site.Api(admin, q + "TaskPause/" + second);
-            await (await new StdSchedulerFactory().GetScheduler()).Shutdown(true);
+            await Site.Api(admin, q + "TaskAdd", "Name", name + "3", "Url", Site.WxPayHost + "/ping", "ExecuteType", "Once", "StartTime", DateTime.Now.AddHours(-1).ToString("yyyy-MM-dd HH:mm:ss"));
+            string past = DBCenter.Sel("ZL_QuartzNetTask", $"Name='{name}3'").Rows[0]["ID"].ToString();
             int Runs(string task) => Convert.ToString(DBCenter.Sel("ZL_QuartzNetTask", "ID=" + task).Rows[0]["Log"]).Split('\n').Length;
-            int ran = Runs(id), paused = Runs(second);
+            for (int i = 0; i < 50 && Runs(past) == 1; i++) { await Task.Delay(100); }
+            await (await new StdSchedulerFactory().GetScheduler()).Shutdown(true);
+            int ran = Runs(id), paused = Runs(second), once = Runs(past);
             using (var restarted = Site.App.WithWebHostBuilder(b => { })) { restarted.CreateClient().Dispose(); }
             for (int i = 0; i < 50 && Runs(id) == ran; i++) { await Task.Delay(100); }
-            Assert.True(Runs(id) > ran);
-            Assert.Equal(paused, Runs(second));
-            Assert.Equal("true", await Site.Api(admin, q + "TaskDeleteRange", "ids", id, "ids", second));
-            Assert.Equal(0, DBCenter.Sel("ZL_QuartzNetTask", $"ID IN ({id},{second})").Rows.Count);
+            Assert.True(Runs(id) > ran && once == 2);
+            Assert.Equal((paused, once), (Runs(second), Runs(past)));
+            Assert.Equal("true", await Site.Api(admin, q + "TaskDeleteRange", "ids", id, "ids", second + "," + past));
+            Assert.Equal(0, DBCenter.Sel("ZL_QuartzNetTask", $"ID IN ({id},{second},{past})").Rows.Count);
             Assert.Equal("false", await Site.Api(admin, q + "TaskDeleteRange", "ids", "x"));
         }
 

@@ -84,21 +84,20 @@ namespace Evretix.Extend.QuartzNET.Utils
 
         private static IJobDetail Job(int id) { return JobBuilder.Create<TaskJob>().WithIdentity(Key(id)).UsingJobData("id", id).StoreDurably().Build(); }
 
-        /// <summary>Runs the task from its start time, every Interval seconds, Times times (0: without end).</summary>
-        private async Task Schedule(QuartzNetModel task)
+        /// <summary>
+        /// Runs the task from its start time, every Interval seconds, Times times (0: without end),
+        /// paused when its status is 1. A restored task goes on with its schedule: the runs that it
+        /// missed while the site was down are not made up.
+        /// </summary>
+        private async Task Schedule(QuartzNetModel task, int status = 0, bool restored = false)
         {
             ITrigger trigger = TriggerBuilder.Create().ForJob(Key(task.Id)).StartAt(task.StartTime).WithSimpleSchedule(s =>
             {
                 s.WithIntervalInSeconds(Math.Max(1, task.Interval));
                 if (task.Times > 0) { s.WithRepeatCount(task.Times - 1); } else { s.RepeatForever(); }
+                if (restored) { s.WithMisfireHandlingInstructionNextWithRemainingCount(); }
             }).Build();
             await (await Scheduler()).ScheduleJob(Job(task.Id), new[] { trigger }, true);
-        }
-
-        /// <summary>Schedules the task, paused when its status is 1.</summary>
-        private async Task Schedule(QuartzNetModel task, int status)
-        {
-            await Schedule(task);
             if (status == 1) { await (await Scheduler()).PauseJob(Key(task.Id)); }
         }
 
@@ -126,7 +125,7 @@ namespace Evretix.Extend.QuartzNET.Utils
             foreach (System.Data.DataRow dr in EvreTix.SQLDAL.DBCenter.Sel(taskBll.TbName).Rows)
             {
                 M_QuartzNetTask model = new M_QuartzNetTask().GetModelFromReader(dr);
-                await Schedule(new QuartzNetModel(model), model.Status);
+                await Schedule(new QuartzNetModel(model), model.Status, true);
             }
             await scheduler.Start();
         }
