@@ -190,7 +190,8 @@ namespace LorreTor.Tests
             string name = "task" + Guid.NewGuid().ToString("N");
             Assert.Equal("false", await Site.Api(admin, q + "TaskAdd", "Name", name, "Url", Site.WxPayHost + "/ping", "ExecuteType", "Repeat", "Interval", "0"));
             Assert.Equal("true", await Site.Api(admin, q + "TaskAdd", "Name", name, "Url", Site.WxPayHost + "/ping", "ExecuteType", "Once", "Times", "5"));
-            string id = DBCenter.Sel("ZL_QuartzNetTask", $"Name='{name}'").Rows[0]["ID"].ToString();
+            string Id(string task) => DBCenter.Sel("ZL_QuartzNetTask", $"Name='{task}'").Rows[0]["ID"].ToString();
+            string id = Id(name);
             Assert.Equal(1L, DBCenter.Sel("ZL_QuartzNetTask", "ID=" + id).Rows[0]["Times"]);
             string Log() => Convert.ToString(DBCenter.Sel("ZL_QuartzNetTask", "ID=" + id).Rows[0]["Log"]);
             for (int i = 0; i < 50 && Log() == ""; i++) { await Task.Delay(100); }
@@ -214,10 +215,10 @@ namespace LorreTor.Tests
             // After a restart the stored tasks run on, the paused ones stay paused and a past one-off does not run again.
             Assert.Equal("true", await Site.Api(admin, q + "TaskUpdate", "Id", id, "Name", name, "Url", Site.WxPayHost + "/ping", "ExecuteType", "Repeat", "Interval", "1"));
             await Site.Api(admin, q + "TaskAdd", "Name", name + "2", "Url", Site.WxPayHost + "/ping", "ExecuteType", "Repeat", "Interval", "1");
-            string second = DBCenter.Sel("ZL_QuartzNetTask", $"Name='{name}2'").Rows[0]["ID"].ToString();
+            string second = Id(name + "2");
             await Site.Api(admin, q + "TaskPause/" + second);
             await Site.Api(admin, q + "TaskAdd", "Name", name + "3", "Url", Site.WxPayHost + "/ping", "ExecuteType", "Once", "StartTime", DateTime.Now.AddHours(-1).ToString("yyyy-MM-dd HH:mm:ss"));
-            string past = DBCenter.Sel("ZL_QuartzNetTask", $"Name='{name}3'").Rows[0]["ID"].ToString();
+            string past = Id(name + "3");
             int Runs(string task) => Convert.ToString(DBCenter.Sel("ZL_QuartzNetTask", "ID=" + task).Rows[0]["Log"]).Split('\n').Length;
             for (int i = 0; i < 50 && Runs(past) == 1; i++) { await Task.Delay(100); }
             await (await new StdSchedulerFactory().GetScheduler()).Shutdown(true);

@@ -92,15 +92,15 @@ namespace LorreTor.Tests
             Assert.Contains("执行npm install; rm -rf /出错", log);
             Assert.Contains("成功执行npm run build", log);
 
-            File.Delete(Path.Combine(Sites, path, "package.json"));
-            await admin.GetStringAsync(S + "SiteDetail/" + id);
-            Assert.Equal(0L, Status(id) & 2L);
-            Assert.True((bool)(await Command(admin, id, 0))["status"]);
-            Assert.True(File.Exists(Path.Combine(Sites, path, "package.json")));
-            DBCenter.UpdateSQL("ZL_SiteDeploy", "PackageType=1", "ID=" + id);
-            File.Delete(Path.Combine(Sites, path, "package.json"));
-            Assert.True((bool)(await Command(admin, id, 0))["status"]);
-            Assert.True(File.Exists(Path.Combine(Sites, path, "package.json")));
+            foreach (int packageType in new[] { 0, 1 })
+            {
+                DBCenter.UpdateSQL("ZL_SiteDeploy", "PackageType=" + packageType, "ID=" + id);
+                File.Delete(Path.Combine(Sites, path, "package.json"));
+                await admin.GetStringAsync(S + "SiteDetail/" + id);
+                Assert.Equal(0L, Status(id) & 2L);
+                Assert.True((bool)(await Command(admin, id, 0))["status"]);
+                Assert.True(File.Exists(Path.Combine(Sites, path, "package.json")));
+            }
         }
 
         [Fact]
