@@ -43,6 +43,13 @@ namespace LorreTor.Controllers
             SvgQRCode svg = new SvgQRCode(qrCodeData);
             ViewBag.QrCode = svg.GetGraphic(15, "#000", "#fff", false);
         }
+        /// <summary>
+        /// As Default lets them open it: a user changes his own page, and only an admin a template's page.
+        /// </summary>
+        private bool CanEdit(M_Design_Page model)
+        {
+            return model != null && (model.TlpID > 0 ? B_Admin.GetLogin(HttpContext) != null : model.UserID == mu.UserID);
+        }
         //--------
         [AllowAnonymous]
         [Route("/Design/site{id}")]
@@ -119,6 +126,7 @@ namespace LorreTor.Controllers
         public IActionResult SceneOption_Submit()
         {
             M_Design_Page newmodel = sceneBll.SelReturnModel(DataConvert.CLng(GetParam("ID")));
+            if (!CanEdit(newmodel)) { return Ok(Failed); }
             newmodel.Title = GetParam("Title_T");
             newmodel.Meta = GetParam("Meta_T");
             newmodel.Remind = GetParam("Remind_T");
@@ -134,6 +142,7 @@ namespace LorreTor.Controllers
         public IActionResult SceneEffect_Submit()
         {
             M_Design_Page newmodel = sceneBll.SelReturnModel(DataConvert.CLng(GetParam("ID")));
+            if (!CanEdit(newmodel)) { return Ok(Failed); }
             newmodel.AccessPwd = GetParam("pwd");
             if (!sceneBll.UpdateByID(newmodel)) { return Ok(Failed); }
             return Ok(newmodel.ID);
@@ -280,6 +289,7 @@ namespace LorreTor.Controllers
                         string model = Request.Form["model"];
                         M_Design_Page mpage = JsonConvert.DeserializeObject<M_Design_Page>(model);
                         M_Design_Page oldmodel = sceneBll.SelModelByGuid(mpage.guid);
+                        if (!CanEdit(oldmodel)) { result.retmsg = "你无权修改此页面"; break; }
                         oldmodel.comp = mpage.comp;
                         oldmodel.page = mpage.page;
                         //---可能暂未使用
@@ -290,7 +300,7 @@ namespace LorreTor.Controllers
                         result.result = mpage.guid;
                         result.retcode = M_APIResult.Success;
                     }
-                    catch (Exception) { }
+                    catch (Exception ex) { result.retmsg = ex.Message; }
                     break;
                 case "pub_add":
                     GuestPub gpub = JsonConvert.DeserializeObject<GuestPub>(GetParam("model"));

@@ -54,7 +54,7 @@ namespace LorreTor.Controllers {
         }
         public IActionResult Chat_API() {
             var result = new M_APIResult(M_APIResult.Failed);
-            if (mu == null || mu.IsNull) result.retmsg = "401";
+            if (mu == null || mu.IsNull) { result.retmsg = "401"; return Ok(result.ToString()); }
             switch (action) {
                 //1单聊 2群聊,负数为已撤回
                 case "getmsg":
@@ -70,6 +70,9 @@ namespace LorreTor.Controllers {
                         }
                         else psett = chatBll.SelPage(page, pageSize, new Com_Filter() { rids = receiver, uids = ("" + mu.UserID), sdate = GetParam("sdate"), edate = GetParam("edate"), type = "1,-1", mode = "spec", skey = GetParam("skey") });
                     } else {
+                        // Only a member reads a group's messages.
+                        var member = chatGrpUserBll.Sel(new Com_Filter() { gids = "" + DataConverter.CLng(receiver), uids = ("" + mu.UserID) });
+                        if (member == null || member.Rows.Count == 0) break;
                         if (page == -100) {
                             psett = chatBll.SelPage(1, pageSize, new Com_Filter() { uids = receiver, sdate = GetParam("sdate"), edate = GetParam("edate"), type = "2,-2", mode = "spec", skey = GetParam("skey") });
                             psett = chatBll.SelPage(psett.pageCount, pageSize, new Com_Filter() { uids = receiver, sdate = GetParam("sdate"), edate = GetParam("edate"), type = "2,-2", mode = "spec", skey = GetParam("skey") });
@@ -85,7 +88,7 @@ namespace LorreTor.Controllers {
                     break;
                 case "revkmsg":
                     var model = chatBll.SelReturnModel(DataConverter.CLng(GetParam("id")));
-                    if (model == null) break;
+                    if (model == null || model.UserID != ("" + mu.UserID)) break;
                     model.MsgType = model.MsgType * -1;
                     result.retcode = chatBll.UpdateByID(model) ? M_APIResult.Success : M_APIResult.Failed;
                     break;
@@ -272,8 +275,13 @@ namespace LorreTor.Controllers {
                 case "group_join_direct":
                     var group4 = chatGrpBll.SelReturnModel(DataConverter.CLng(GetParam("gid")));
                     if (group4 == null) break;
+                    // Only the group's admins add users, and each only once.
+                    var admins = chatGrpUserBll.Sel(new Com_Filter() { gids = ("" + group4.ID), uids = ("" + mu.UserID), mode = "admin" });
+                    if (admins == null || admins.Rows.Count == 0) break;
                     var u = userBll.SelReturnModel(DataConverter.CLng(GetParam("uid")));
                     if (u == null) break;
+                    var inGroup = chatGrpUserBll.Sel(new Com_Filter() { gids = ("" + group4.ID), uids = ("" + u.UserID) });
+                    if (inGroup != null && inGroup.Rows.Count > 0) break;//已在群中
                     var gid2 = chatGrpUserBll.Insert(new M_ChatGroupUser() { GroupID = group4.ID, UserID = u.UserID, UserName = u.UserName, });
                     if (gid2 <= 0) break;
                     result.result = gid2.ToString();
@@ -301,7 +309,8 @@ namespace LorreTor.Controllers {
                     break;
                 case "trtc_endmsg":
                     var msg = chatBll.SelReturnModel(DataConverter.CLng(GetParam("msgId")));
-                    if (msg != null) {
+                    // The call's message is ended by one of its two sides.
+                    if (msg != null && (msg.UserID == ("" + mu.UserID) || msg.ReceUser.Contains("," + mu.UserID + ","))) {
                         msg.Content = "<a class=\"text-warning\" href=\"javascript:;\">视频聊天已结束</a>";
                         if (chatBll.UpdateByID(msg))
                             result.retcode = M_APIResult.Success;
@@ -331,7 +340,9 @@ namespace LorreTor.Controllers {
             return Convert.ToBase64String(textAsBytes);
         }
         public static uint InviteCodeDecode(string code) {
-            byte[] textAsBytes = Convert.FromBase64String(code);
+            byte[] textAsBytes;
+            try { textAsBytes = Convert.FromBase64String(code); }
+            catch (FormatException) { return 0; }
             code = Encoding.UTF8.GetString(textAsBytes);
             if (code.Length != 6) return 0;
             uint part1 = (uint)(code[0] - '0');

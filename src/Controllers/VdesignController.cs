@@ -849,7 +849,8 @@ namespace LorreTor.Controllers
                     bool hasAccessed;
                     lock (messagePostVcodeIpAccessLog)
                     {
-                        hasAccessed = messagePostVcodeIpAccessLog.ContainsKey(ipaddr);
+                        // Checked and recorded at once, so one of two posts together is refused.
+                        hasAccessed = !messagePostVcodeIpAccessLog.TryAdd(ipaddr, 0);
                     }
                     if (hasAccessed)
                     {
@@ -860,7 +861,7 @@ namespace LorreTor.Controllers
                     {
                         lock (messagePostVcodeIpAccessLog)
                         {
-                            messagePostVcodeIpAccessLog.Add(ipaddr, 0);
+                            messagePostVcodeIpAccessLog[ipaddr] = 0;
                         }
                         if (!args.TryGetValue("name", out var post_name) || string.IsNullOrWhiteSpace(post_name))
                         {

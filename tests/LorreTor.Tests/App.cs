@@ -35,14 +35,14 @@ namespace LorreTor.Tests
             builder.ConfigureAppConfiguration(c => c.AddInMemoryCollection(new Dictionary<string, string> { { "Database", db }, { "WxPayApiHost", WxPayHost } }));
         }
 
-        /// <summary>Gives each request the connection id and address that Kestrel sets and TestServer leaves empty.</summary>
+        /// <summary>Gives each request the connection id (its own, as a new connection) and address that Kestrel sets and TestServer leaves empty.</summary>
         private class ConnectionIds : IStartupFilter
         {
             public Action<IApplicationBuilder> Configure(Action<IApplicationBuilder> next)
             {
                 return app =>
                 {
-                    app.Use((ctx, then) => { ctx.Connection.Id ??= "test-connection"; ctx.Connection.RemoteIpAddress ??= IPAddress.Loopback; return then(); });
+                    app.Use((ctx, then) => { ctx.Connection.Id ??= Guid.NewGuid().ToString("N"); ctx.Connection.RemoteIpAddress ??= IPAddress.Loopback; return then(); });
                     next(app);
                 };
             }

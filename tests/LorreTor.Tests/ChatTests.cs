@@ -64,6 +64,10 @@ namespace LorreTor.Tests
             string id = (string)(await Room(a, "action", "sendmsg", "type", "person", "receiver", "" + bid, "content", "私聊"))["result"];
             JArray msgs = JArray.Parse((string)(await Room(b, "action", "getmsg", "type", "person", "receiver", "" + aid))["result"]);
             Assert.Equal("私聊", (string)msgs.Single()["Content"]);
+            var (c, _) = await Site.User();
+            Assert.False(await Ok(b, "action", "revkmsg", "id", id));
+            Assert.False(await Ok(c, "action", "trtc_endmsg", "msgId", id));
+            Assert.False(await Ok(Site.Client(), "action", "friends"));
             Assert.True(await Ok(a, "action", "revkmsg", "id", id));
             Assert.Equal(-1L, DBCenter.Sel("ZL_ChatMsg", "ID=" + id).Rows[0]["MsgType"]);
             Assert.Single(JArray.Parse((string)(await Room(b, "action", "getmsg", "type", "person", "receiver", "" + aid, "cpage", "-100"))["result"]));
@@ -76,6 +80,8 @@ namespace LorreTor.Tests
 
             string gid = (string)(await Room(a, "action", "group_add", "name", "群"))["result"];
             await Room(a, "action", "sendmsg", "type", "group", "receiver", gid, "content", "群聊");
+            Assert.False(await Ok(b, "action", "getmsg", "type", "group", "receiver", gid));
+            await Room(a, "action", "group_join_direct", "gid", gid, "uid", "" + bid);
             Assert.Equal("群聊", (string)JArray.Parse((string)(await Room(b, "action", "getmsg", "type", "group", "receiver", gid, "cpage", "-100"))["result"]).Single()["Content"]);
         }
 
@@ -112,7 +118,9 @@ namespace LorreTor.Tests
             Assert.False(await Ok(b, "action", "group_change", "id", gid, "name", "抢"));
             Assert.True(await Ok(a, "action", "group_change", "id", gid, "name", "读书会2"));
             Assert.True(await Ok(a, "action", "group_join_direct", "gid", gid, "uid", "" + bid));
+            Assert.False(await Ok(c, "action", "group_join_direct", "gid", gid, "uid", "" + cid));
             Assert.True(await Ok(a, "action", "group_join_direct", "gid", gid, "uid", "" + cid));
+            Assert.False(await Ok(a, "action", "group_join_direct", "gid", gid, "uid", "" + cid));
             Assert.Contains(JArray.Parse((string)(await Room(b, "action", "groups"))["result"]), g => g["ID"].ToString() == gid);
             Assert.Equal(3, JArray.Parse((string)(await Room(b, "action", "group_users", "id", gid))["result"]).Count);
 

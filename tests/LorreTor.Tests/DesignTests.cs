@@ -45,6 +45,13 @@ namespace LorreTor.Tests
             await Site.Api(user, "/Design/SceneEffect_Submit", "ID", "" + row["ID"], "pwd", "8888");
             Assert.Equal("8888", Scene($"guid='{guid}'")["AccessPwd"]);
             Assert.Contains("value=\"8888\"", await user.GetStringAsync("/Design/SceneEffect?id=" + guid));
+
+            Assert.Equal("-1", await Site.Api(other, "/Design/SceneOption_Submit", "ID", "" + row["ID"], "Title_T", "抢"));
+            Assert.Equal("-1", await Site.Api(other, "/Design/SceneEffect_Submit", "ID", "" + row["ID"], "pwd", ""));
+            string stolen = JsonConvert.SerializeObject(new { guid, page = "[]", comp = "[]" });
+            Assert.Equal("你无权修改此页面", (string)JObject.Parse(await Site.Api(other, "/Design/Design_API", "action", "save", "model", stolen))["retmsg"]);
+            DataRow kept = Scene($"guid='{guid}'");
+            Assert.Equal((title + "2", "8888", "[{\"type\":\"text\"}]"), ((string)kept["Title"], (string)kept["AccessPwd"], (string)kept["comp"]));
         }
 
         [Fact]
@@ -136,6 +143,8 @@ namespace LorreTor.Tests
             int id = Site.Insert(new M_Design_Page { Title = title, page = "[9]" });
             Assert.Contains("value=\"" + id + "\"", await admin.GetStringAsync(A + "Scene/SceneList?skey=" + title));
             Assert.Contains("场景不存在", await admin.GetStringAsync(A + "Scene/SceneAdd?id=999999"));
+            Assert.Contains("场景不存在", await Site.Api(admin, A + "Scene/SceneAdd_Submit", "ID", "999999", "Title", title));
+            Assert.Equal("-1", await Site.Api(admin, A + "Scene/Scene_API", "action", "ctlp", "id", "999999"));
             await Site.Api(admin, A + "Scene/SceneAdd_Submit", "ID", "" + id, "Title", title, "UserID", "" + uid, "Remind", "说明");
             Assert.Equal("作者" + title, Scene("ID=" + id)["UserName"]);
 
@@ -199,6 +208,8 @@ namespace LorreTor.Tests
             var edit = new MultipartFormDataContent { { new StringContent("" + res["ID"]), "ID" }, { new StringContent(name + "2"), "Name" }, { new StringContent("image"), "ZType" }, { new StringContent("bk_h5"), "Useage" } };
             await admin.PostAsync(A + "Resource/ResourceAdd_Submit", edit);
             Assert.Equal(vpath, DBCenter.Sel("ZL_Design_RES", "ID=" + res["ID"]).Rows[0]["VPath"]);
+            var gone = new MultipartFormDataContent { { new StringContent("999999"), "ID" }, { new StringContent("image"), "ZType" }, { new StringContent("bk_h5"), "Useage" } };
+            Assert.Contains("资源不存在", await (await admin.PostAsync(A + "Resource/ResourceAdd_Submit", gone)).Content.ReadAsStringAsync());
             var traversal = new MultipartFormDataContent { { new StringContent("../../x"), "ZType" }, { new ByteArrayContent(new byte[] { 1 }), "VPath_t", "a.png" } };
             Assert.Contains("操作失败", await (await admin.PostAsync(A + "Resource/ResourceAdd_Submit", traversal)).Content.ReadAsStringAsync());
             await Site.Api(admin, A + "Resource/Resource_API", "action", "del", "id", "" + res["ID"]);

@@ -274,10 +274,11 @@ namespace LorreTor.Tests
                 JArray found = new JArray();
                 for (int i = 0; i < 50; i++)
                 {
+                    // The page polls on a timer: the scan's thread has started by the first poll.
+                    await Task.Delay(100);
                     JObject poll = JObject.Parse(await Site.Api(admin, s + "API", "action", "content_word_get"));
                     found.Merge(JArray.Parse((string)poll["result"]));
                     if ((int)poll["addon"] == 0) { break; }
-                    await Task.Delay(100);
                 }
                 var hits = found.Where(h => (string)h["words"] == word).Select(h => (string)h["Source"] + ":" + (string)h["title"]).ToList();
                 Assert.Contains("内容:文章", hits);

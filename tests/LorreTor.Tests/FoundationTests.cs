@@ -91,5 +91,11 @@ namespace LorreTor.Tests
         {
             Assert.Contains("<title>图表</title>", await Site.Client().GetStringAsync("/Chart/Index"));
         }
+
+        [Fact]
+        public void LocalizedStringsReadTheirResource()
+        {
+            Assert.Equal("已审核/未审核", LorreTor.Resources.LocalizedStrings.已审核_未审核);
+        }
     }
 }

@@ -53,6 +53,7 @@ namespace LorreTor.Tests
             foreach (string page in new[] { "DocManage", "DocRecycle", "DraftBox", "Garbagebox" }) { Assert.Equal(HttpStatusCode.OK, (await user.GetAsync("/Office/Doc/" + page)).StatusCode); }
             Assert.Contains("只有档案管理员可进入该页面", await user.GetStringAsync("/Office/Doc/AddBorrow?ids=" + doc));
             Assert.Contains("你没有访问该页面的权限", await user.GetStringAsync("/Office/Doc/BorrowList"));
+            Assert.Contains("只有档案管理员可进入该页面", await Site.Api(user, "/Office/Doc/AddBorrow_Submit", "ids_Hid", "" + doc, "UserIDS_Hid", "" + rid, "EDate_T", "2027-01-01"));
 
             int role = Convert.ToInt32(DBHelper.ExecuteScalar("INSERT INTO ZL_Permission (RoleName, Perlist) VALUES ('档案', 'oa_read,oa_pro_file');SELECT last_insert_rowid();"));
             DBCenter.UpdateSQL("ZL_User", "UserRole='" + role + "'", "UserID=" + uid);
@@ -87,6 +88,8 @@ namespace LorreTor.Tests
             string draft = Regex.Match(start, "name=\"content_t\" value=\"(\\d+)\"").Groups[1].Value;
             Assert.Equal(HttpStatusCode.OK, (await user.GetAsync("/Office/Flow/ContentEditor?gid=" + draft)).StatusCode);
             Assert.Contains("保存成功", await Site.Api(user, "/Office/Flow/ContentEditor_Submit?gid=" + draft, "content_t", "<p>草稿</p>"));
+            var (other, _) = await Site.User();
+            Assert.Contains("你无权修改该正文", await Site.Api(other, "/Office/Flow/ContentEditor_Submit?gid=" + draft, "content_t", "抢"));
             Assert.Contains("草稿", await user.GetStringAsync("/Office/Flow/ContentEditor?gid=" + draft));
             int id = await Start(user, 1, "[{\"ID\":1,\"BindUser\":\"7,8\"},{\"ID\":2,\"BindUser\":\"9\"}]", "txt_Reason", "看病", "txt_Days", "2");
             DataRow doc = Doc("ID=" + id);
@@ -107,6 +110,16 @@ namespace LorreTor.Tests
             string gid = Regex.Match(page, "name=\"content_t\" value=\"(\\d+)\"").Groups[1].Value;
             Assert.Contains("流程错误", await Site.Api(user, "/Office/Flow/Start_Submit?fid=" + bad, "No_T", "x", "content_t", gid));
             Assert.Contains("流程不存在", await user.GetStringAsync("/Office/Flow/Start?fid=999999"));
+
+            int mine = Site.Insert(new M_OA_AuditFlow { ProcedureName = "本组", TableName = "ZL_OA_Leave", ModelID = 1, RoleUser = "0,5" });
+            int theirs = Site.Insert(new M_OA_AuditFlow { ProcedureName = "他组", TableName = "ZL_OA_Leave", ModelID = 1, RoleUser = "5" });
+            Assert.Contains("本组", await user.GetStringAsync("/Office/Flow/Start?fid=" + mine));
+            Assert.Contains("没有权限使用该流程", await user.GetStringAsync("/Office/Flow/Start?fid=" + theirs));
+
+            int draftDoc = Site.Insert(new M_OA_Document { Title = "草稿", UserID = uid, Status = -80, ProID = 1, TableName = "ZL_OA_Leave" });
+            Assert.Contains("非发起人不能修改文档", await Site.Api(other, "/Office/Flow/Start_Submit?fid=1&id=" + draftDoc, "Title_T", "抢"));
+            Assert.Contains("流程已开始，无法修改", await Site.Api(user, "/Office/Flow/Start_Submit?fid=1&id=" + id, "Title_T", "改"));
+            Assert.Equal("草稿", Doc("ID=" + draftDoc)["Title"]);
         }
 
         [Fact]

@@ -27,8 +27,11 @@ namespace LorreTor.Tests
             Assert.Contains("ProjectList?id=" + id, await client.GetStringAsync("/Plat/Project/Default?psize=1000"));
             Assert.Contains("value=\"Apollo\"", await client.GetStringAsync("/Plat/Project/Project_Add?id=" + id));
 
-            Assert.Contains("保存成功！", await Text(await Site.Post(client, "/Plat/Project/Project_Submit", "id", id, "ProName", "Gemini", "refer_hid", "7", "EndDate", "2027-01-31")));
+            DBCenter.UpdateSQL("ZL_Project", "CreaeTime='2026-01-01 00:00:00'", "ID=" + id);
+            var (other, _) = await Site.User();
+            Assert.Contains("保存成功！", await Text(await Site.Post(other, "/Plat/Project/Project_Submit", "id", id, "ProName", "Gemini", "refer_hid", "7", "EndDate", "2027-01-31")));
             Assert.Equal("Gemini", Row("ZL_Project", id)["ProName"]);
+            Assert.Equal(((long)uid, "2026-01-01 00:00:00"), ((long)Row("ZL_Project", id)["UserID"], (string)Row("ZL_Project", id)["CreaeTime"]));
             Assert.Equal("2027-01-31 00:00:00", Row("ZL_Project", id)["EndDate"]);
             Assert.Contains("Gemini", await client.GetStringAsync("/Plat/Project/ProjectList?id=" + id));
 
@@ -94,6 +97,10 @@ namespace LorreTor.Tests
 
             Assert.Equal("1", await Text(await Site.Post(creator, "/Plat/Task/Task_API", "action", "ChangeColor", "value", id + ":blue")));
             Assert.Equal("blue", Row("ZL_Plat_Task", id)["Color"]);
+            Assert.Equal("-1", await Text(await Site.Post(stranger, "/Plat/Task/Task_API", "action", "ChangeColor", "value", id + ":red")));
+            Assert.Equal("-1", await Text(await Site.Post(stranger, "/Plat/Task/Task_API", "action", "Del", "ids", id)));
+            Assert.Contains("任务不存在", await Text(await Site.Post(stranger, "/Plat/Task/AddTask_Submit", "id", id, "TaskName", "mine")));
+            Assert.Equal(("blue", "Ship it now"), ((string)Row("ZL_Plat_Task", id)["Color"], (string)Row("ZL_Plat_Task", id)["TaskName"]));
             await Site.Post(creator, "/Plat/Task/Task_API", "action", "Del", "ids", id);
             Assert.Null(Row("ZL_Plat_Task", id));
         }

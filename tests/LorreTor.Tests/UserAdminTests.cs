@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Threading.Tasks;
@@ -160,6 +161,12 @@ namespace LorreTor.Tests
             int others = Site.Insert(new M_Message { Title = "others", Sender = 999, Savedata = 1 });
             Assert.Contains("value=\"draft\"", await admin.GetStringAsync("/Admin/User/Message/MessageSend?id=" + draft));
             Assert.Contains("你无权修改该站内信", await admin.GetStringAsync("/Admin/User/Message/MessageSend?id=" + others));
+            Assert.Contains("站内信已发送,不可修改", await Site.Api(admin, "/Admin/User/Message/Message_Add?id=" + id, "title_t", "x"));
+            Assert.Contains("你无权修改该站内信", await Site.Api(admin, "/Admin/User/Message/Message_Add?id=" + others, "title_t", "x"));
+            Assert.Equal("others", Cell("ZL_Message", "Title", "MsgID=" + others));
+            Assert.Contains("站内信不存在", await admin.GetStringAsync("/Admin/User/Message/MessageSend?id=999999"));
+            Assert.Contains("发送成功", await Site.Api(admin, "/Admin/User/Message/Message_Add?id=999999", "title_t", "gone" + name));
+            Assert.NotNull(Cell("ZL_Message", "MsgID", $"Title='gone{name}'"));
 
             Assert.Contains("body", await admin.GetStringAsync("/Admin/User/Message/MessageRead?id=" + id));
             Assert.True(await Listed(admin, "/Admin/User/Message/Message?psize=1000&orderBy=Title", id));
@@ -187,6 +194,9 @@ namespace LorreTor.Tests
             Assert.Equal(51.5, Cell("ZL_UserExpHis", "Score", "UserID=" + uid));
             Assert.Contains("提现单不可重复处理", await Site.Api(admin, "/Admin/User/Promo/WDAudit_Reject?id=" + reject));
             Assert.Equal(51.5, Cell("ZL_User", "Purse", "UserID=" + uid));
+            int twice = Site.Insert(new M_Cash { UserID = uid, money = 10 });
+            await Task.WhenAll(Enumerable.Range(0, 4).Select(i => Site.Post(admin, "/Admin/User/Promo/WDAudit_Reject?id=" + twice)));
+            Assert.Equal(61.5, Cell("ZL_User", "Purse", "UserID=" + uid));
 
             int later = Site.Insert(new M_Cash { UserID = uid, money = 10 });
             Assert.Equal("1", await Site.Api(admin, "/Admin/User/Promo/WD_API", "action", "audit", "ids", later.ToString()));

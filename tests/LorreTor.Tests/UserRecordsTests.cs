@@ -48,10 +48,11 @@ namespace LorreTor.Tests
             Assert.True(Has(list, mine) && !Has(list, theirs));
             Assert.Contains("识别的文字", await client.GetStringAsync("/User/Ocr/OcrInfo?id=" + mine));
             Assert.Contains("参数错误", await client.GetStringAsync("/User/Ocr/OcrInfo?id=999999"));
+            Assert.Contains("参数错误", await client.GetStringAsync("/User/Ocr/OcrInfo?id=" + theirs));
         }
 
         [Fact]
-        public async Task DownloadsGoThroughLinksForThisConnection()
+        public async Task DownloadsGoThroughLinksOfTheirUser()
         {
             var (client, uid) = await Site.User();
             string name = "dl-" + Guid.NewGuid().ToString("N") + ".txt";
@@ -67,6 +68,8 @@ namespace LorreTor.Tests
                 string Link(string n) => WebUtility.HtmlDecode(Regex.Match(page, "href=\"(Download_API[^\"]*name=" + n + "[^\"]*)\"").Groups[1].Value);
 
                 Assert.Equal("file body", await client.GetStringAsync("/User/Download/" + Link("a.txt")));
+                var (other, _) = await Site.User();
+                Assert.NotEqual("file body", await other.GetStringAsync("/User/Download/" + Link("a.txt")));
                 Assert.Equal("file missing.", await client.GetStringAsync("/User/Download/" + Link("gone.txt")));
                 Assert.Equal("https://example.com/web.txt", (await client.GetAsync("/User/Download/" + Link("web.txt"))).Headers.Location.OriginalString);
                 Assert.Equal("invalid link.", await client.GetStringAsync("/User/Download/Download_API?action=profile&name=a&link=bm90LWFlcw%3D%3D"));

@@ -238,6 +238,20 @@ namespace LorreTor.Tests
             Assert.Equal("1", await Site.Api(user, U + "Site_API", "action", "shop_bind_del", "ids", "" + goods, "id", "" + site));
             Assert.DoesNotContain("我的商品", await user.GetStringAsync(U + "SiteShop/" + site));
             Assert.Contains("我的商品", await user.GetStringAsync(U + "SiteShopBind/" + site));
+
+            var (other, _) = await Site.User();
+            object reply = DBCenter.Sel("ZL_Vdesign_Message", "ReferenceID=" + msg).Rows[0]["ID"];
+            object bound = DBHelper.ExecuteScalar($"INSERT INTO ZL_Vdesign_Shop (CommodityID, SiteID) VALUES ({goods}, {site});SELECT last_insert_rowid();");
+            foreach (string page in new[] { "SiteMessage/" + site, "SiteChangeLog/" + site, "SiteMessagReplyList/" + msg }) { Assert.Contains("参数错误", await other.GetStringAsync(U + page)); }
+            Assert.Contains("参数错误", await Site.Api(other, U + "SiteMessagReply_Submit", "ID", "" + reply, "ReferenceID", "" + msg, "Content", "抢"));
+            foreach (string[] post in new[] { new[] { "message_audit", "status", "0", "siteId", "" + site, "ids", "" + msg }, new[] { "message_del", "siteId", "" + site, "ids", "" + msg },
+                new[] { "shop_bind_del", "bindId", "" + bound }, new[] { "shop_bind_del", "id", "" + site, "ids", "" + goods }, new[] { "shop_bind", "commodityId", "" + goods, "siteId", "" + site } })
+            {
+                Assert.Equal("-1", await Site.Api(other, U + "Site_API", post.Prepend("action").ToArray()));
+            }
+            await Site.Api(other, U + "Vdesign_API", "action", "del", "ids", "" + site);
+            Assert.Equal((99L, "您好", 1, 0L), ((long)DBCenter.Sel("ZL_Vdesign_Message", "ID=" + msg).Rows[0]["Status"], (string)DBCenter.Sel("ZL_Vdesign_Message", "ID=" + reply).Rows[0]["Content"],
+                DBCenter.Sel("ZL_Vdesign_Shop", "ID=" + bound).Rows.Count, (long)DBCenter.Sel("ZL_Vdesign", "ID=" + site).Rows[0]["Status"]));
             Assert.Equal("1", await Site.Api(user, U + "Site_API", "action", "message_del", "ids", "" + msg, "siteId", "" + site));
 
             int tlp = Site.Insert(new M_VdesignTemplate { Name = "我的模板", UserID = uid });

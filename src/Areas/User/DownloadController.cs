@@ -45,6 +45,10 @@ namespace LorreTor.Areas.User
                 return PartialView("ShopList_List", PS);
         }
         /// <summary>
+        /// The AES key of a user's download links: 16 characters, the user id left-padded with '3'.
+        /// </summary>
+        public static string LinkKey(int userId) { return userId.ToString().PadLeft(16, '3'); }
+        /// <summary>
         /// API,供下载使用,用self提供下载链接,不会过期,但需要验证权限
         /// </summary>
         /// <returns></returns>
@@ -56,10 +60,8 @@ namespace LorreTor.Areas.User
                 case "profile":
                     string name = GetParam("name");
                     var link = GetParam("link");
-                    // The AES key must be 16 characters, so a shorter connection id is left-padded
-                    // with '3'. A link is therefore bound to the connection it was made for, and
-                    // one made on another connection normally fails to decrypt.
-                    var skey = HttpContext.Connection.Id.PadLeft(16,'3');//AES的KEY为16位
+                    // A link is bound to the user it was made for (LinkKey), whatever the connection.
+                    var skey = LinkKey(mu.UserID);//AES的KEY为16位
                     if(string.IsNullOrEmpty(name)||string.IsNullOrEmpty(link))
                     {
                         return Content("invaild parameters.");

@@ -33,7 +33,7 @@ namespace EvreTix.Model
         public DateTime SendDate = DateTime.Now;
     }
 
-    /// <summary>A flow: its documents' fields are the columns of TableName (the table of the model ModelID); RoleUser the groups it is closed to.</summary>
+    /// <summary>A flow: its documents' fields are the columns of TableName (the table of the model ModelID); RoleUser the groups that may use it (all when empty).</summary>
     public class M_OA_AuditFlow : M_Base
     {
         public override string TbName { get { return "ZL_OA_AuditFlow"; } }

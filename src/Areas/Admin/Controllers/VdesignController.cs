@@ -336,7 +336,7 @@ LEFT JOIN ZL_Node D ON B.Nodeid = D.NodeID");
             mboard.Remarks = GetParam("Remarks_T");
             if (!vdesignTemplateBll.UpdateByID(mboard))
             {
-                return WriteOK("操作失败", "SiteBoard");
+                return WriteErr("操作失败", "SiteBoard");
             }
             return WriteOK("操作成功", "SiteBoard");
         }

@@ -55,6 +55,10 @@ namespace LorreTor.Areas.Office.Controllers
         }
         public IActionResult AddBorrow_Submit()
         {
+            if (!perBll.CheckAuth(mu.UserRole, "oa_pro_file"))
+            {
+                return WriteErr("只有档案管理员可进入该页面");
+            }
             string borrowUsers = GetParam("UserIDS_Hid");
             string ids = GetParam("ids_Hid");
             if (string.IsNullOrEmpty(borrowUsers) || string.IsNullOrEmpty(ids))

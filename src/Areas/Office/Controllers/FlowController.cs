@@ -54,10 +54,11 @@ namespace LorreTor.Areas.Office.Controllers
                 if (info == null) { return WriteErr("流程不存在", "FlowList"); }
                 if (!string.IsNullOrEmpty(info.RoleUser))
                 {
-                    if (("," + info.RoleUser + ",").Contains($",{mu.GroupID},")) { return WriteErr("没有权限使用该流程", "FlowList"); }
+                    if (!("," + info.RoleUser + ",").Contains($",{mu.GroupID},")) { return WriteErr("没有权限使用该流程", "FlowList"); }
                 }
                 docInfo = new M_OA_Document();
                 docInfo.ProID = fid;
+                docInfo.UserName = mu.UserName;//正文的录入者,只有他可修改正文
                 docInfo.No = fid.ToString() + DateTime.Now.ToString("yyyyMMddHHmmss");
                 docInfo.CreateTime = DateTime.Now;
                 docInfo.SendDate = DateTime.Now;
@@ -77,6 +78,9 @@ namespace LorreTor.Areas.Office.Controllers
             M_OA_AuditFlow flow = flowBll.SelReturnModel(flowId);
             if (flow == null) { return WriteErr("流程不存在", "FlowList"); }
             M_OA_Document docInfo = documentBll.SelReturnModel(Mid) ?? new M_OA_Document();
+            // As in Start: only the starter may change his document, and only while it is a draft.
+            if (Mid > 0 && docInfo.UserID != mu.UserID) { return WriteErr("非发起人不能修改文档", "DocList"); }
+            if (Mid > 0 && docInfo.Status != -80) { return WriteErr("流程已开始，无法修改"); }
             int licid;
             if (Mid <= 0) //如果是新流程实例,则初始化FLOW信息
             {
@@ -152,7 +156,7 @@ namespace LorreTor.Areas.Office.Controllers
                         }
                     }
                 }
-                catch { }
+                catch { return WriteErr("审批人参数错误"); }
 
                 var head = query.First();//获取初始审批节点
                 docInfo.SysRemind = JsonConvert.SerializeObject(AuditList);//流程节点
@@ -183,10 +187,13 @@ namespace LorreTor.Areas.Office.Controllers
         public IActionResult ContentEditor_Submit()
         {
             string gid = GetParam("gid");
+            // Only the starter, who put the content in, may change it.
+            if (!string.IsNullOrEmpty(gid) && !DBCenter.IsExist("ZL_CommonModel", "GeneralID=@gid AND Inputer=@name", new List<SqlParameter> { new SqlParameter("gid", DataConverter.CLng(gid)), new SqlParameter("name", mu.UserName) })) { return WriteErr("你无权修改该正文"); }
             if (string.IsNullOrEmpty(gid))
             {
                 DataTable doup = new DataTable();
                 M_OA_Document docInfo = documentBll.SelReturnModel(Mid);
+                if (docInfo == null || docInfo.UserID != mu.UserID) { return WriteErr("你无权修改该正文"); }
                 docInfo.Content = oaCom.AddContentToNode(docInfo, NodeID, DataConverter.CLng(DBCenter.ExecuteScala("ZL_Model", "ID", "TableName='" + docInfo.TableName + "'")), doup).ToString();
                 gid = docInfo.Content;
             }
@@ -255,8 +262,9 @@ namespace LorreTor.Areas.Office.Controllers
             var flowInfoList = JsonConvert.DeserializeObject<List<AuditFlowItem>>(document.SysRemind);
             var currentStepFlow = flowInfoList.Where(list => list.ID == document.CurStepNum);//流程状态
             var nextStepFlowList = flowInfoList.Where(list => int.Parse(list.ParentStep) == document.CurStepNum);
-            var currentStepFlowObj = currentStepFlow.First();
-            if (!("," + currentStepFlowObj.BindUser + ",").Contains($",{mu.UserID},"))
+            var currentStepFlowObj = currentStepFlow.FirstOrDefault();
+            // A finished or rejected document is at step 0, which no node has.
+            if (currentStepFlowObj == null || !("," + currentStepFlowObj.BindUser + ",").Contains($",{mu.UserID},"))
             {
                 return Content(result.ToString());
             }

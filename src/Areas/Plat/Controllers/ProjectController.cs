@@ -116,7 +116,14 @@ namespace LorreTor.Areas.Plat.Controllers
             
             if (mid>0)
             {
-
+                // An edit keeps the project's owner and creation time.
+                foreach (DataRow stored in DBCenter.Sel("ZL_Project", "ID=@id", "", new List<SqlParameter> { new SqlParameter("id", mid) }).Rows)
+                {
+                    M_Project old = new M_Project().GetModelFromReader(stored);
+                    model.UserID = old.UserID;
+                    model.UserName = old.UserName;
+                    model.CreaeTime = old.CreaeTime;
+                }
                 DBCenter.UpdateByID(model, mid);
             }
             else
@@ -179,6 +186,7 @@ namespace LorreTor.Areas.Plat.Controllers
                 foreach (DataRow dro in proll.Rows)
                 {
                     proid = dro["ID"].ToString();
+                    break;//最新的项目
                 }
             }
             if (proid == "")

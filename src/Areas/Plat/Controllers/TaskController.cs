@@ -34,9 +34,11 @@ namespace LorreTor.Areas.Plat.Controllers
                 case "ChangeColor":
                     int id =Convert.ToInt32( value.Split(':')[0]);
                     string color = value.Split(':')[1];
+                    if (!taskBll.IsMine(id, mu.UserID)) { return Content(Failed.ToString()); }
                     taskBll.ChangeColor(id, color);
                     break;
                 case "Del":
+                    if (!taskBll.IsMine(DataConvert.CLng(ids), mu.UserID)) { return Content(Failed.ToString()); }
                     taskBll.Del(DataConvert.CLng(ids));
                     break;
                 default:break;
@@ -49,6 +51,7 @@ namespace LorreTor.Areas.Plat.Controllers
             if (Mid > 0)
             {
                 model = taskBll.SelReturnModel(Mid);
+                if (model == null || !taskBll.IsMine(Mid, mu.UserID)) { return WriteErr("任务不存在"); }
             }
             return View(model);
         }
@@ -58,6 +61,8 @@ namespace LorreTor.Areas.Plat.Controllers
             if (Mid > 0)
             {
                 model = taskBll.SelReturnModel(Mid);
+                // Only a task of the user's own list may be changed.
+                if (model == null || !taskBll.IsMine(Mid, mu.UserID)) { return WriteErr("任务不存在"); }
             }
             model.TaskName = formMod.TaskName;
             model.TaskContent = formMod.TaskContent;

@@ -26,7 +26,7 @@ namespace LorreTor.Areas.User.Controllers
         public IActionResult OcrInfo()
         {
             var model = ocrBll.SelReturnModel(Mid);
-            if (model == null) { return WriteErr("参数错误", "index", ""); }
+            if (model == null || model.UserID != mu.UserID) { return WriteErr("参数错误", "index", ""); }
             return View(model);
         }
     }

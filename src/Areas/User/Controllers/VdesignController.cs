@@ -29,6 +29,13 @@ namespace LorreTor.Areas.User.Controllers
         private static readonly string ArticleBindTable = "ZL_Vdesign_Article";
         private static readonly string ShopBindTable = "ZL_Vdesign_Shop";
 
+        /// <summary>Whether the site is one of the logged-in user's.</summary>
+        private bool IsMySite(int siteId)
+        {
+            var site = vdesignBll.SelReturnModel(siteId);
+            return site != null && site.UserId == mu.UserID;
+        }
+
         #region 建站
         public IActionResult Default()
         {
@@ -46,10 +53,11 @@ namespace LorreTor.Areas.User.Controllers
                 case "del":
                     if (SafeSC.CheckIDS(ids))
                     {
-                        DBCenter.UpdateSQL(vdesignBll.TbName, "Status=-1", $"ID IN ({ids})");
+                        DBCenter.UpdateSQL(vdesignBll.TbName, "Status=-1", $"ID IN ({ids}) AND UserId={mu.UserID}");
                         var arrId = ids.Split(",", StringSplitOptions.RemoveEmptyEntries);
                         foreach (var id in arrId)
-                            vdesignChangeLogBll.LogSiteClose(mu.UserID, DataConvert.CLng(id), "关闭站点");
+                            if (IsMySite(DataConvert.CLng(id)))
+                                vdesignChangeLogBll.LogSiteClose(mu.UserID, DataConvert.CLng(id), "关闭站点");
                     }
                     break;
                 case "publish":
@@ -68,7 +76,7 @@ namespace LorreTor.Areas.User.Controllers
         public IActionResult SiteMessage()
         {
             int siteId = Mid;
-            if (vdesignBll.SelReturnModel(siteId) == null)
+            if (!IsMySite(siteId))
                 return WriteErr("参数错误", "/user/vdesign/default");
             var dt = vdesignMessageBll.SelPage(CPage, PSize, new Com_Filter { pid = siteId, rids = "-100" });
             ViewBag.SiteID = siteId;
@@ -80,6 +88,7 @@ namespace LorreTor.Areas.User.Controllers
         public IActionResult SiteMessagReplyList()
         {
             var msgModel = vdesignMessageBll.SelReturnModel(Mid);
+            if (msgModel == null || !IsMySite(msgModel.SiteID)) return WriteErr("参数错误");
             var dt = vdesignMessageBll.SelPage(CPage, PSize, new Com_Filter { rids = msgModel.ID.ToString() });
             ViewBag.Parent = msgModel;
             return View(dt);
@@ -89,6 +98,7 @@ namespace LorreTor.Areas.User.Controllers
             var msgModel = vdesignMessageBll.SelReturnModel(Mid);
             var replyModel = vdesignMessageBll.SelReturnModel(DataConvert.CLng(GetParam("pid")));
             if (msgModel == null && replyModel == null) return WriteErr("参数错误");
+            else if (!IsMySite((msgModel ?? replyModel).SiteID)) return WriteErr("参数错误");
             else return View(msgModel ?? new M_VdesignMessage { ReferenceID = replyModel.ID, CreateTime = DateTime.Now });
         }
         public IActionResult SiteMessagReply_Submit()
@@ -96,6 +106,9 @@ namespace LorreTor.Areas.User.Controllers
             var msgModel = vdesignMessageBll.SelReturnModel(DataConvert.CLng(GetParam("ID")));
             var replyModel = vdesignMessageBll.SelReturnModel(DataConvert.CLng(GetParam("ReferenceID")));
             if (msgModel == null && replyModel == null)
+                return WriteErr("参数错误");
+            // Only messages of the user's own sites are answered or changed.
+            if (!IsMySite((msgModel ?? replyModel).SiteID))
                 return WriteErr("参数错误");
             if (msgModel == null)
             {
@@ -114,7 +127,7 @@ namespace LorreTor.Areas.User.Controllers
             {
                 msgModel.Content = GetParam("Content");
                 vdesignMessageBll.UpdateByID(msgModel);
-                vdesignChangeLogBll.LogSiteUpd(mu.UserID, msgModel.SiteID, $"修改对访客“{replyModel.Poster}”留言的回复");
+                vdesignChangeLogBll.LogSiteUpd(mu.UserID, msgModel.SiteID, $"修改对访客“{replyModel?.Poster}”留言的回复");
             }
             return WriteOK("操作成功");
         }
@@ -180,9 +193,14 @@ namespace LorreTor.Areas.User.Controllers
                 case "shop_bind":
                     var commodityId = DataConvert.CLng(GetParam("commodityId"));
                     var siteId = DataConvert.CLng(GetParam("siteId"));
+                    if (!IsMySite(siteId))
+                    {
+                        result = Failed;
+                        break;
+                    }
                     if (DBCenter.IsExist(ShopBindTable, "CommodityID=@CommodityID AND SiteID=@SiteID", new List<SqlParameter> { new SqlParameter("CommodityID", commodityId), new SqlParameter("SiteID", siteId) }))
                         break;
-                    var proName = DataConvert.CStr(DBCenter.ExecuteScala("ZL_Commodities", "Proname", $"ID={commodityId}"));
+                    var proName = DataConvert.CStr(DBCenter.ExecuteScala("ZL_Commodities", "Proname", $"ID={commodityId} AND UserID={mu.UserID}"));
                     if (string.IsNullOrEmpty(proName))
                     {
                         result = Failed;
@@ -202,6 +220,11 @@ namespace LorreTor.Areas.User.Controllers
                         if (delId2 != 0)
                         {
                             var delDt = DBCenter.Sel(ShopBindTable, $"ID={delId2}");
+                            if (delDt.Rows.Count < 1 || !IsMySite(DataConvert.CLng(delDt.Rows[0]["SiteID"])))
+                            {
+                                result = Failed;
+                                break;
+                            }
                             result = DBCenter.DelByIDS(ShopBindTable, "ID", delId2.ToString()) ? Success : Failed;
                             if (delDt.Rows.Count > 0 && result == Success)
                             {
@@ -213,6 +236,11 @@ namespace LorreTor.Areas.User.Controllers
                         }
                         var commodityId2 = DataConvert.CLng(GetParam("ids"));
                         var siteId2 = DataConvert.CLng(GetParam("id"));
+                        if (!IsMySite(siteId2))
+                        {
+                            result = Failed;
+                            break;
+                        }
                         result = DBCenter.DelByWhere(ShopBindTable, "CommodityID=@CommodityID AND SiteID=@SiteID", new List<SqlParameter> { new SqlParameter("CommodityID", commodityId2), new SqlParameter("SiteID", siteId2) }) ? Success : Failed;
                         if (result == Success)
                         {
@@ -224,9 +252,14 @@ namespace LorreTor.Areas.User.Controllers
                 case "article_bind":
                     var articleId = DataConvert.CLng(GetParam("articleId"));
                     var siteId3 = DataConvert.CLng(GetParam("siteId"));
+                    if (!IsMySite(siteId3))
+                    {
+                        result = Failed;
+                        break;
+                    }
                     if (DBCenter.IsExist(ArticleBindTable, "ArticleID=@ArticleID AND SiteID=@SiteID", new List<SqlParameter> { new SqlParameter("ArticleID", articleId), new SqlParameter("SiteID", siteId3) }))
                         break;
-                    var title = DataConvert.CStr(DBCenter.ExecuteScala("ZL_CommonModel", "Title", $"GeneralID={articleId}"));
+                    var title = DataConvert.CStr(DBCenter.ExecuteScala("ZL_CommonModel", "Title", $"GeneralID={articleId} AND Inputer=@Inputer", "", new List<SqlParameter> { new SqlParameter("Inputer", mu.UserName) }));
                     if (string.IsNullOrEmpty(title))
                     {
                         result = Failed;
@@ -246,6 +279,11 @@ namespace LorreTor.Areas.User.Controllers
                         if (delId != 0)
                         {                           
                             var delDt2 = DBCenter.Sel(ArticleBindTable, $"ID={delId}");
+                            if (delDt2.Rows.Count < 1 || !IsMySite(DataConvert.CLng(delDt2.Rows[0]["SiteID"])))
+                            {
+                                result = Failed;
+                                break;
+                            }
                             result = DBCenter.DelByIDS(ArticleBindTable, "ID", delId.ToString()) ? Success : Failed;
                             if (delDt2.Rows.Count > 0 && result == Success)
                             {
@@ -257,6 +295,11 @@ namespace LorreTor.Areas.User.Controllers
                         }
                         articleId = DataConvert.CLng(GetParam("ids"));
                         siteId3 = DataConvert.CLng(GetParam("id"));
+                        if (!IsMySite(siteId3))
+                        {
+                            result = Failed;
+                            break;
+                        }
                         result = DBCenter.DelByWhere(ArticleBindTable, "ArticleID=@ArticleID AND SiteID=@SiteID", new List<SqlParameter> { new SqlParameter("ArticleID", articleId), new SqlParameter("SiteID", siteId3) }) ? Success : Failed;
                         if (result == Success)
                         {
@@ -277,6 +320,11 @@ namespace LorreTor.Areas.User.Controllers
                         case 0:
                         case 99:
                             int siteId5 = DataConvert.CLng(GetParam("siteId"));
+                            if (!IsMySite(siteId5))
+                            {
+                                result = Failed;
+                                break;
+                            }
                             result = DBCenter.UpdateSQL(vdesignMessageBll.TbName, $"Status={status}", $"ID IN ({ids}) AND SiteID={siteId5}") ? Success : Failed;
                             if (result != Success)
                                 break;
@@ -301,6 +349,11 @@ namespace LorreTor.Areas.User.Controllers
                         break;
                     }
                     int siteId4 = DataConvert.CLng(GetParam("siteId"));
+                    if (!IsMySite(siteId4))
+                    {
+                        result = Failed;
+                        break;
+                    }
                     var logPostDt2 = DBCenter.SelWithField(vdesignMessageBll.TbName, "Poster", $"ID IN ({ids})");
                     result = DBCenter.DelByWhere(vdesignMessageBll.TbName, $"ID IN ({ids}) AND SiteID={siteId4}") ? Success : Failed;
                     if (result == Success)
@@ -395,6 +448,8 @@ namespace LorreTor.Areas.User.Controllers
         #region 变更日志
         public IActionResult SiteChangeLog()
         {
+            if (!IsMySite(Mid))
+                return WriteErr("参数错误", "/user/vdesign/default");
             var dt = vdesignChangeLogBll.SelPage(CPage, PSize, new Com_Filter { pid = Mid });
             if (Request.IsAjax())
                 return PartialView("SiteChangeLog_List", dt);

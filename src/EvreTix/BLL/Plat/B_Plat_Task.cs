@@ -11,8 +11,22 @@ namespace EvreTix.BLL.Plat
         /// <summary>A page of the tasks that the filter's user (uids) created, leads or takes part in.</summary>
         public override PageSetting SelPage(int cpage, int psize, Com_Filter filter)
         {
-            List<SqlParameter> sp = new List<SqlParameter> { new SqlParameter("uid", filter.uids), new SqlParameter("uidlike", "%," + filter.uids + ",%") };
-            return SelPage(cpage, psize, "(CreateUser=@uid OR ','||LeaderIDS||',' LIKE @uidlike OR ','||PartTakeIDS||',' LIKE @uidlike)", sp);
+            return SelPage(cpage, psize, Mine, UserParams(filter.uids));
+        }
+
+        private const string Mine = "(CreateUser=@uid OR ','||LeaderIDS||',' LIKE @uidlike OR ','||PartTakeIDS||',' LIKE @uidlike)";
+
+        private static List<SqlParameter> UserParams(string uid)
+        {
+            return new List<SqlParameter> { new SqlParameter("uid", uid), new SqlParameter("uidlike", "%," + uid + ",%") };
+        }
+
+        /// <summary>Whether the user created, leads or takes part in the task, as the list shows it to him.</summary>
+        public bool IsMine(int id, int uid)
+        {
+            List<SqlParameter> sp = UserParams(uid.ToString());
+            sp.Add(new SqlParameter("id", id));
+            return DBCenter.IsExist(TbName, "ID=@id AND " + Mine, sp);
         }
 
         public bool ChangeColor(int id, string color)

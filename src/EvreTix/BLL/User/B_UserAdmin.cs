@@ -92,6 +92,12 @@ namespace EvreTix.BLL.User
         {
             return UpdateByField("yState", (int)state, ids);
         }
+
+        /// <summary>Moves the request from state 0 (waiting) to the state; false when it has left state 0 already.</summary>
+        public bool Decide(int id, int state)
+        {
+            return DBCenter.UpdateSQL(TbName, "yState=@state", PK + "=@id AND yState=0", new List<SqlParameter> { new SqlParameter("state", state), new SqlParameter("id", id) });
+        }
     }
 
     public class B_User_Bank : B_Base<M_User_Bank>

@@ -134,7 +134,7 @@ namespace LorreTor.Areas.Admin.Controllers.Content
             ViewBag.Page = ps;
             ViewBag.Admin = adminMod;
             // Ajax paging renders only the history list; a full request renders the detail view.
-            return Request.IsAjax() ? View("ConAuditDetail_List", ps) : View(model);
+            return Request.IsAjax() ? PartialView("ConAuditDetail_List", ps) : View(model);
         }
         #endregion
 

@@ -48,6 +48,7 @@ namespace LorreTor.Areas.Admin.Controllers.Design
             if (model.ID > 0)
             {
                 target = tlpclsBll.SelReturnModel(model.ID);
+                if (target == null) { return WriteErr("操作失败", "ClassList", ""); }
                 target.Name = model.Name;
                 target.Pid = model.Pid;
                 target.OrderID = model.OrderID;

@@ -51,6 +51,9 @@ namespace LorreTor.Areas.Admin.Controllers.Design
             IFormFile file = this.Request.Form.Files["VPath_t"];
             bool isNew = model == null || model.ID == 0;
             M_Design_RES target = isNew ? model : resBll.SelReturnModel(model.ID);
+            if (target == null) { return WriteErr("资源不存在", "ResList", ""); }
+            // A new record needs an uploaded main file; checked before anything is written.
+            if (isNew && file == null) { return WriteErr("未选择文件", "ResList", ""); }
             if (file != null)
             {
                 target.VPath = vrootdic + fileName + Path.GetExtension(file.FileName);
@@ -69,8 +72,6 @@ namespace LorreTor.Areas.Admin.Controllers.Design
             bool isok = false;
             if (isNew)
             {
-                // A new record needs an uploaded main file.
-                if (file == null) { return WriteErr("未选择文件", "ResList", ""); }
                 target.CDate = DateTime.Now;
                 isok = resBll.Insert(target) > 0;
             }

@@ -70,6 +70,7 @@ namespace LorreTor.Areas.Admin.Controllers.Design
             if (model == null || model.ID <= 0)
                 return WriteErr("参数错误", "SceneList");
             M_Design_Page write = scenceBll.SelReturnModel(model.ID);
+            if (write == null) { return WriteErr("场景不存在", "SceneList"); }
             write.Title = model.Title;
             write.UserID = model.UserID;
             write.Score = model.Score;
@@ -109,7 +110,7 @@ namespace LorreTor.Areas.Admin.Controllers.Design
                         // Soft delete: -2 moves the scene to the recycle bin, which
                         // SceneListRecycle reads.
                         scene.Status = -2;
-                        scenceBll.UpdateByID(scene);
+                        if (!scenceBll.UpdateByID(scene)) { error = Failed; }
                         break;
                     }
                 case "restore":
@@ -123,7 +124,7 @@ namespace LorreTor.Areas.Admin.Controllers.Design
                         // Restoring always sets status 0, whatever the status was before the
                         // delete.
                         scene.Status = 0;
-                        scenceBll.UpdateByID(scene);
+                        if (!scenceBll.UpdateByID(scene)) { error = Failed; }
                         break;
                     }
                 case "del_real":
@@ -138,6 +139,11 @@ namespace LorreTor.Areas.Admin.Controllers.Design
                 case "ctlp":
                     {
                         var scene = scenceBll.SelReturnModel(DataConvert.CLng(GetParam("id")));
+                        if (scene == null)
+                        {
+                            error = Failed;
+                            break;
+                        }
                         scene.CDate = DateTime.Now;
                         scene.UPDate = DateTime.Now;
                         // A fresh guid and new dates make the insert a separate scene instead of a

@@ -57,9 +57,12 @@ namespace LorreTor.Areas.Admin.Controllers.Extend
                     // so the caller must accumulate results. addon 1 means the scan is still
                     // running, and 0 means it has finished or was stopped.
                     var result = new M_APIResult(Success);
-                    result.result = JsonConvert.SerializeObject(ContentWordHelper.resultList);
-                    result.addon = ContentWordHelper.isRun ? 1 : 0;
-                    ContentWordHelper.resultList.Clear();
+                    lock (ContentWordHelper.locker)
+                    {
+                        result.result = JsonConvert.SerializeObject(ContentWordHelper.resultList);
+                        result.addon = ContentWordHelper.isRun ? 1 : 0;
+                        ContentWordHelper.resultList.Clear();
+                    }
                     return Content(result.ToString());
                 case "content_word_end":
                     ContentWordHelper.Stop();
@@ -127,7 +130,7 @@ namespace LorreTor.Areas.Admin.Controllers.Extend
             // the next scan.
             SiteConfig.SiteOption.Safe_ContentCheck_Models = GetParam("models_chk");
             SiteConfig.Update();
-            return WriteErr("操作成功", "SiteProtect", "");
+            return WriteOK("操作成功", "SiteProtect");
         }
         //-----内容检测
         public IActionResult ContentCheck()
@@ -168,10 +171,11 @@ namespace LorreTor.Areas.Admin.Controllers.Extend
     }
     /// <summary>
     /// All state is static and shared by every request, so only one scan runs at a time, gated by
-    /// isRun.
+    /// isRun. locker guards the flag and the list; a scan whose list Stop has swapped out ends.
     /// </summary>
     public class ContentWordHelper
     {
+        public static readonly object locker = new object();
         public static List<ContentWordResult> resultList = new List<ContentWordResult>();
         public static bool isRun = false;
         /// <summary>
@@ -180,9 +184,13 @@ namespace LorreTor.Areas.Admin.Controllers.Extend
         public static void Start()
         {
             // A second Start while a scan is running returns without scanning.
-            if (isRun) { return; }
-            isRun = true;
-            resultList = new List<ContentWordResult>();
+            List<ContentWordResult> list;
+            lock (locker)
+            {
+                if (isRun) { return; }
+                isRun = true;
+                list = resultList = new List<ContentWordResult>();
+            }
             // Each name is matched with Contains, so any substring of the saved value selects that
             // source: content, bar, ask, guest or baike.
             var modes = SiteConfig.SiteOption.Safe_ContentCheck_Models;
@@ -216,6 +224,8 @@ namespace LorreTor.Areas.Admin.Controllers.Extend
             }
             foreach (System.Data.DataRow dr in dt.Rows)
             {
+                // Stopped: Stop swapped in a new list.
+                if (list != resultList) { return; }
                 var str = DataConvert.CStr(dr["Content"]);
                 if (!string.IsNullOrEmpty(str))
                 {
@@ -239,18 +249,21 @@ namespace LorreTor.Areas.Admin.Controllers.Extend
                             model2.words += item2.Keyword + "|";
                         }
                         model2.words = model2.words.TrimEnd('|');
-                        resultList.Add(model2);
+                        lock (locker) { list.Add(model2); }
                     }
                 }
             }
             // Clearing the flag lets the next poll report addon 0 and allows a new Start.
-            isRun = false;
+            lock (locker) { if (list == resultList) { isRun = false; } }
         }
         public static void Stop()
         {
-            // Resets the flag and swaps in an empty result list.
-            isRun = false;
-            resultList = new List<ContentWordResult>();
+            // Resets the flag and swaps in an empty result list, which ends the running scan.
+            lock (locker)
+            {
+                isRun = false;
+                resultList = new List<ContentWordResult>();
+            }
         }
     }
 }

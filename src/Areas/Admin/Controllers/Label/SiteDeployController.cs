@@ -400,7 +400,8 @@ namespace LorreTor.Areas.Admin.Controllers.Label
                 catch (System.IO.DirectoryNotFoundException)
                 {
                     // 这里说明源码未修改
-                    // 直接修改数据库对应值
+                    // 直接修改数据库对应值; a build made for the old path is not published.
+                    model.FileStatus &= ~FileStatus.Publish;
                 }
                 catch (Exception e)
                 {

@@ -65,9 +65,9 @@ namespace LorreTor.Areas.Admin.Controllers.User
         public IActionResult PointGroup_Submit()
         {
             M_User_Level model = new M_User_Level();
-            // An existing level is loaded and then updated. If Mid matches no row,
-            // SelReturnModel's result is used as-is.
+            // An existing level is loaded and then updated; a Mid that matches no row is an error.
             if (Mid > 0) { model = ulvBll.SelReturnModel(Mid); }
+            if (model == null) { return WriteErr("等级不存在"); }
             model.Alias = GetParam("Alias_T");
             // PointRate goes through CLng, so non-numeric input is stored as that conversion's
             // result rather than rejected.

@@ -259,8 +259,8 @@ namespace LorreTor.Areas.Admin.Controllers.User
                 case "tlp_load":
                     int id = DataConvert.CLng(GetParam("tlpid"));
                     M_MailTemp temMod = tlpBll.SelReturnModel(id);
-                    // A missing template makes temMod null here, which is not checked.
-                    return Content(temMod.Content);
+                    // A missing template gives empty content.
+                    return Content(temMod?.Content ?? "");
             }
             return Content(Success.ToString());
         }

@@ -40,6 +40,7 @@ namespace LorreTor.Areas.Admin.Controllers.User
             if (Mid > 0)
             {
                 msgMod = msgBll.SelReturnModel(Mid);
+                if (msgMod == null) { return WriteErr("站内信不存在"); }
                 // Only the admin who wrote a message may reopen it for editing.
                 if (msgMod.Sender != adminMod.AdminId)
                 {
@@ -90,7 +91,10 @@ namespace LorreTor.Areas.Admin.Controllers.User
             M_Message msgMod = new M_Message();
             if (Mid > 0)
             {
-                msgMod = msgBll.SelReturnModel(Mid);
+                msgMod = msgBll.SelReturnModel(Mid) ?? msgMod;
+                // The same checks as MessageSend: only the author's unsent draft may be saved over.
+                if (msgMod.MsgID > 0 && msgMod.Sender != adminMod.AdminId) { return WriteErr("你无权修改该站内信"); }
+                if (msgMod.MsgID > 0 && msgMod.Savedata == 0) { return WriteErr("站内信已发送,不可修改"); }
             }
             // Saving here always sends: Savedata 0 and status 1 are forced whether the message is
             // new or an edited draft.

@@ -56,6 +56,7 @@ namespace LorreTor.Areas.Admin.Controllers.User
             // A new document defaults to type 100, the privacy policy.
             if (Mid <= 0) { return View(new M_LicenceFiles() { ZType = 100 }); }
             M_LicenceFiles licenceFiles = licenceFilesBll.SelReturnModel(Mid);
+            if (licenceFiles == null) { return WriteErr("条款不存在"); }
             if (licenceFiles.LimitedUsers != null && licenceFiles.LimitedUsers.Count > 0)
             {
                 // The stored ID lists are joined directly into the SQL text.

@@ -69,9 +69,10 @@ namespace LorreTor.Areas.Admin.Controllers.User
         public IActionResult WDAudit_Accept()
         {
             M_Cash cashMod = WDAudit_FillCashModel();
+            if (cashMod == null) { return WriteErr("指定的提现申请不存在"); }
             // Only requests still at state 0 may be decided, so a request can't be approved and
-            // refunded, or refunded twice.
-            if (cashMod.yState != 0) { return WriteErr("提现单不可重复处理"); }
+            // refunded, or refunded twice: Decide moves it out of state 0 once, whoever asks first.
+            if (cashMod.yState != 0 || !cashBll.Decide(cashMod.ID, 99)) { return WriteErr("提现单不可重复处理"); }
             // 99 marks approved and -1 rejected; no money moves on approval because the amount was
             // taken when the request was made.
             cashMod.yState = 99;
@@ -82,7 +83,8 @@ namespace LorreTor.Areas.Admin.Controllers.User
         public IActionResult WDAudit_Reject()
         {
             M_Cash cashMod = WDAudit_FillCashModel();
-            if (cashMod.yState != 0) { return WriteErr("提现单不可重复处理"); }
+            if (cashMod == null) { return WriteErr("指定的提现申请不存在"); }
+            if (cashMod.yState != 0 || !cashBll.Decide(cashMod.ID, -1)) { return WriteErr("提现单不可重复处理"); }
             cashMod.yState = -1;
             cashBll.UpdateByID(cashMod);
             // Refunds the amount plus the withdrawal fee, both held back when the request was
@@ -93,11 +95,13 @@ namespace LorreTor.Areas.Admin.Controllers.User
         }
         /// <summary>
         /// Loads the request named by Mid and stamps time, remark, attachment and acting admin.
-        /// Throws if no admin id is present so no decision is saved unattributed.
+        /// Throws if no admin id is present so no decision is saved unattributed. Null when Mid
+        /// names no request.
         /// </summary>
         private M_Cash WDAudit_FillCashModel()
         {
             M_Cash cashMod = cashBll.SelReturnModel(Mid);
+            if (cashMod == null) { return null; }
             cashMod.eTime = DateTime.Now;
             cashMod.Result = GetParam("BackDecs_T");
             cashMod.ResultImg = GetParam("Attach_Hid");

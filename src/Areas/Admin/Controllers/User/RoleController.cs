@@ -108,6 +108,7 @@ namespace LorreTor.Areas.Admin.Controllers.User
             // if none exists yet.
             if (Mid < 1) { return WriteErr("请输入角色ID"); }
             M_RoleInfo roleMod = roleBll.SelReturnModel(Mid);
+            if (roleMod == null) { return WriteErr("角色不存在"); }
             M_ARoleAuth authMod = authBll.SelModelByRid(Mid);
             if (authMod == null) { authMod = new M_ARoleAuth(); }
             ViewBag.roleMod = roleMod;
@@ -117,6 +118,7 @@ namespace LorreTor.Areas.Admin.Controllers.User
         public IActionResult ARoleAuth_Submit()
         {
             M_RoleInfo roleMod = roleBll.SelReturnModel(Mid);
+            if (roleMod == null) { return WriteErr("角色不存在"); }
             M_ARoleAuth authMod = authBll.SelModelByRid(Mid);
             // First save for a role creates its record tied to Mid; later saves update that same
             // record.
