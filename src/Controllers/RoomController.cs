@@ -134,7 +134,7 @@ namespace LorreTor.Controllers {
                     break;
                 case "friend_add_request":
                     var rid = DataConverter.CLng(GetParam("id"));
-                    if (userBll.SelReturnModel(rid).IsNull) break;
+                    if (userBll.SelReturnModel(rid)?.IsNull ?? true) break;
                     if (friendApplyBll.IsExist(mu.UserID, rid)) { result.retcode = M_APIResult.Success; break; }
                     int res = friendApplyBll.Insert(new M_User_FriendApply() { UserID = mu.UserID, TUserID = rid });
                     if (res <= 0) break;

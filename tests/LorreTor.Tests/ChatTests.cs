@@ -92,6 +92,7 @@ namespace LorreTor.Tests
             var (b, bid) = await Site.User();
             string req = (string)(await Room(a, "action", "friend_add_request", "id", "" + bid))["result"];
             Assert.True(await Ok(a, "action", "friend_add_request", "id", "" + bid));
+            Assert.False(await Ok(a, "action", "friend_add_request", "id", "999999"));
             Assert.Equal(1, DBCenter.Sel("ZL_User_FriendApply", $"UserID={aid} AND TUserID={bid}").Rows.Count);
             Assert.Equal(req, JArray.Parse((string)(await Room(a, "action", "friend_add_requests"))["result"]).Single()["ID"].ToString());
             Assert.Equal(req, JArray.Parse((string)(await Room(b, "action", "friend_add_reqmgr"))["result"]).Single()["ID"].ToString());
