@@ -87,7 +87,7 @@ namespace LorreTor
             B_LicenceFiles.Fonts = config["PdfFonts"].Split(';');
             Stubs.Sms.SmsGateway.LogFile = Path.Combine(env.ContentRootPath, config["SmsGatewayLog"]);
             DBHelper.Init(Path.Combine(env.ContentRootPath, config["Database"].TrimStart('/')), Path.Combine(env.ContentRootPath, "App_Data/schema.sql"));
-            new Evretix.Extend.QuartzNET.Utils.ScheduleTaskHandler(app.ApplicationServices.GetRequiredService<ISchedulerFactory>()).RestoreAsync().Wait();
+            new EvreTix.Extend.QuartzNET.Utils.ScheduleTaskHandler(app.ApplicationServices.GetRequiredService<ISchedulerFactory>()).RestoreAsync().Wait();
             app.UseStaticFiles();
             app.UseRouting();
             app.UseAuthentication();

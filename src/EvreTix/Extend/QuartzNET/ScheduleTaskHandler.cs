@@ -2,7 +2,6 @@ using System;
 using System.Net.Http;
 using System.Threading.Tasks;
 using EvreTix.BLL.QuartzNet;
-using EvreTix.Extend.QuartzNET.Utils;
 using EvreTix.Model;
 using EvreTix.Model.Task;
 using Quartz;
@@ -63,7 +62,7 @@ namespace EvreTix.Extend.QuartzNET.Utils
     }
 }
 
-namespace Evretix.Extend.QuartzNET.Utils
+namespace EvreTix.Extend.QuartzNET.Utils
 {
     /// <summary>Keeps the task table and the Quartz scheduler in step: each task is one job, keyed by its id.</summary>
     public class ScheduleTaskHandler

@@ -8,7 +8,6 @@ using EvreTix.BLL;
 using EvreTix.BLL.QuartzNet;
 using EvreTix.Common;
 using EvreTix.Extend.QuartzNET.Utils;
-using Evretix.Extend.QuartzNET.Utils;
 using EvreTix.SQLDAL;
 using EvreTix.SQLDAL.SQL;
 using LorreTor.Ctrl;
