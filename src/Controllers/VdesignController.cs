@@ -713,15 +713,15 @@ namespace LorreTor.Controllers
                     }
                     break;
                 case "message_list":
-                    var psmh = vdesignMessageBll.SelPage(CPage, PSize, new Com_Filter()
+                    var messageSetting = vdesignMessageBll.SelPage(CPage, PSize, new Com_Filter()
                     {
                         pid = siteId,
                         status = "99",
                         rids = GetParam("rid"),
                     });
                     ret.retcode = M_APIResult.Success;
-                    ret.result = JsonConvert.SerializeObject(psmh.dt);
-                    ret.page = new M_API_Page(psmh);
+                    ret.result = JsonConvert.SerializeObject(messageSetting.dt);
+                    ret.page = new M_API_Page(messageSetting);
                     break;
             }
             return Ok(ret.ToString());
@@ -895,15 +895,15 @@ namespace LorreTor.Controllers
                 case "message_list":
                     var message_rid = string.Empty;
                     if (args.TryGetValue("rid", out var post_rid)) { message_rid = post_rid; }
-                    var psmh = vdesignMessageBll.SelPage(cpage, psize, new Com_Filter()
+                    var messageSetting = vdesignMessageBll.SelPage(cpage, psize, new Com_Filter()
                     {
                         pid = int.Parse(siteId),
                         status = "99",
                         rids = message_rid,
                     });
                     ret.retcode = M_APIResult.Success;
-                    ret.result = JsonConvert.SerializeObject(psmh.dt);
-                    ret.page = new M_API_Page(psmh);
+                    ret.result = JsonConvert.SerializeObject(messageSetting.dt);
+                    ret.page = new M_API_Page(messageSetting);
                     break;
                 default:
                     ret.retcode = M_APIResult.Failed;
@@ -1457,7 +1457,7 @@ namespace LorreTor.Controllers
             return Content(ret.ToString());
         }
 
-        static internal string xw(string source, string exprName, out int start)
+        static internal string FindExpression(string source, string exprName, out int start)
         {
             start = source.IndexOf(exprName + "(");
             if (start == -1) { return null; }
@@ -1738,7 +1738,7 @@ namespace LorreTor.Controllers
             //hex2num(value)
             //linsz(current,max,out_max)
             //tostr(value,format)
-            var offset = xw(format, "$", out var offset_start);
+            var offset = FindExpression(format, "$", out var offset_start);
             while (!string.IsNullOrEmpty(offset))
             {
                 var res = string.Empty;
@@ -1759,10 +1759,10 @@ namespace LorreTor.Controllers
                     res = value.Substring(offsetStart, offsetLength);
                 }
                 format = format.Substring(0, offset_start) + res + format.Substring(offset_start + offset.Length);
-                offset = xw(format, "$", out offset_start);
+                offset = FindExpression(format, "$", out offset_start);
             }
 
-            var hex2num = xw(format, "hex2num", out var hex2num_start);
+            var hex2num = FindExpression(format, "hex2num", out var hex2num_start);
             while (!string.IsNullOrEmpty(hex2num))
             {
                 var res = string.Empty;
@@ -1773,10 +1773,10 @@ namespace LorreTor.Controllers
                     res = HexToNumber(hex2numParams[0]).ToString();
                 }
                 format = format.Substring(0, hex2num_start) + res + format.Substring(hex2num_start + hex2num.Length);
-                hex2num = xw(format, "hex2num", out hex2num_start);
+                hex2num = FindExpression(format, "hex2num", out hex2num_start);
             }
 
-            var linsz = xw(format, "linsz", out var linsz_start);
+            var linsz = FindExpression(format, "linsz", out var linsz_start);
             while (!string.IsNullOrEmpty(linsz))
             {
                 var res = string.Empty;
@@ -1792,10 +1792,10 @@ namespace LorreTor.Controllers
                     }
                 }
                 format = format.Substring(0, linsz_start) + res + format.Substring(linsz_start + linsz.Length);
-                linsz = xw(format, "linsz", out linsz_start);
+                linsz = FindExpression(format, "linsz", out linsz_start);
             }
 
-            var tostr = xw(format, "tostr", out var tostr_start);
+            var tostr = FindExpression(format, "tostr", out var tostr_start);
             while (!string.IsNullOrEmpty(tostr))
             {
                 var res = string.Empty;
@@ -1813,7 +1813,7 @@ namespace LorreTor.Controllers
                     }
                 }
                 format = format.Substring(0, tostr_start) + res + format.Substring(tostr_start + tostr.Length);
-                tostr = xw(format, "tostr", out tostr_start);
+                tostr = FindExpression(format, "tostr", out tostr_start);
             }
 
             return format;
@@ -1833,7 +1833,7 @@ namespace LorreTor.Controllers
         {
             if (current > max) { return outMax; }
             if (current <= 0) { return 0; }
-            return (int)(((double)current / (double)max) * outMax);
+            return (int)(((double)current / max) * outMax);
         }
     }
 }
