@@ -113,7 +113,7 @@ namespace LorreTor.Controllers {
                             chatList.Add(new Tuple<int, int>(DataConvert.CLng(rece.ToString()), DataConvert.CLng(dr[1].ToString())));
                         }
                     }
-                    var disList = chatList.OrderByDescending(list => list.Item2).GroupBy(list => (int)list.Item1)
+                    var disList = chatList.OrderByDescending(list => list.Item2).GroupBy(list => list.Item1)
                     .Select(list2 => new { uid = list2.First().Item1, sendId = list2.First().Item2, lastId = list2.Last().Item2 });
                     result.result = JsonConvert.SerializeObject(disList.ToArray());
                     result.retcode = M_APIResult.Success;
