@@ -70,15 +70,15 @@ namespace LorreTor.Areas.Admin.Controllers
                 // stays a bound parameter.
                 parame.Add(new SqlParameter("UserName", ("%" + uname + "%")));
             }
-            var bll = SQL.PageSetting.Double(CPage, PSize, "ZL_User", "ZL_UserBase", "A.UserID", "A.UserID=B.UserID",
+            var setting = SQL.PageSetting.Double(CPage, PSize, "ZL_User", "ZL_UserBase", "A.UserID", "A.UserID=B.UserID",
                 $"B.cardType IS NOT NULL AND B.cardType <> '' " + where,
                 "", parame, "A.UserID,A.UserName,A.HoneyName,A.Purse,A.RegTime" +
                 ", B.cardType,B.ICQ");
-            DBCenter.SelPage(bll);
+            DBCenter.SelPage(setting);
             ViewBag.ViewDir = ViewDir;
             ViewBag.LevelArray = Levels;
-            if (Request.IsAjax()) { return PartialView("UList_List", bll); }
-            else { return View(bll); }
+            if (Request.IsAjax()) { return PartialView("UList_List", setting); }
+            else { return View(setting); }
         }
         /// <summary>
         /// 将指定用户添加到会员(添加条件为空的)
@@ -96,13 +96,13 @@ namespace LorreTor.Areas.Admin.Controllers
             }
             // Only users with a null or empty cardType are offered, so existing members never
             // appear here.
-            var bll = SQL.PageSetting.Double(CPage, PSize, "ZL_User", "ZL_UserBase", "A.UserID", "A.UserID=B.UserID",
+            var setting = SQL.PageSetting.Double(CPage, PSize, "ZL_User", "ZL_UserBase", "A.UserID", "A.UserID=B.UserID",
                 $"(B.cardType IS NULL OR B.cardType = '') " + where,
                 "", parame, "A.UserID,A.UserName,A.HoneyName,A.Purse,A.RegTime");
-            DBCenter.SelPage(bll);
+            DBCenter.SelPage(setting);
             ViewBag.ViewDir = ViewDir;
-            if (Request.IsAjax()) { return PartialView("VipAdd_List", bll); }
-            else { return View(bll); }
+            if (Request.IsAjax()) { return PartialView("VipAdd_List", setting); }
+            else { return View(setting); }
         }
 
         #region 用户资料操作
@@ -369,14 +369,14 @@ namespace LorreTor.Areas.Admin.Controllers
                 parame.Add(new SqlParameter("etime", ($"{metime:yyyy-MM-dd} 23:59:59")));
             }
 
-            var bll = SQL.PageSetting.Double(CPage, PSize, "ZL_Orderinfo", "ZL_CartPro", "A.id", "A.id=B.Orderlistid",
+            var setting = SQL.PageSetting.Double(CPage, PSize, "ZL_Orderinfo", "ZL_CartPro", "A.id", "A.id=B.Orderlistid",
                 $"B.Proname LIKE '%|逐浪主题大师|VIP会员卡' {where}",
                 "", parame, "A.id,A.OrderNo,A.PaymentNo,A.AddUser,A.Userid,A.AddTime,A.Ordersamount, B.Proname");
-            DBCenter.SelPage(bll);
+            DBCenter.SelPage(setting);
             ViewBag.ViewDir = ViewDir;
             ViewBag.Levels = Levels;
-            if (Request.IsAjax()) { return PartialView("OList_List", bll); }
-            else { return View(bll); }
+            if (Request.IsAjax()) { return PartialView("OList_List", setting); }
+            else { return View(setting); }
         }
         /// <summary>
         /// 根据传入的ids将特定相关的字段设置ViewBag

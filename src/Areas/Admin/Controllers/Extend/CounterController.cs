@@ -58,7 +58,7 @@ namespace LorreTor.Areas.Admin.Controllers.Extend
             string Code = "";
             // Reading the form throws when the request has no form body. The code then falls back
             // to GetParam.
-            try { Code = (string)Request.Form["code"]; }
+            try { Code = Request.Form["code"]; }
             catch (Exception) { Code = GetParam("code"); }
             // The script arrives base64-encoded and is decoded as UTF-8 before saving. Input that
             // is not valid base64 makes Convert.FromBase64String throw before SiteConfig.Update

@@ -65,14 +65,14 @@ namespace LorreTor.Areas.Admin.Controllers.Extend
                 // ZStatus -1 marks a stylesheet stopped and 0 marks it active, the same values the
                 // edit form's checkbox writes.
                 case "stop":
-                    M_Sys_CSSManage do_smod = cssBll.SelReturnModel(cid);
-                    do_smod.ZStatus = -1;
-                    cssBll.UpdateByID(do_smod);
+                    M_Sys_CSSManage stopped = cssBll.SelReturnModel(cid);
+                    stopped.ZStatus = -1;
+                    cssBll.UpdateByID(stopped);
                     break;
                 case "active":
-                    M_Sys_CSSManage do_amod = cssBll.SelReturnModel(cid);
-                    do_amod.ZStatus = 0;
-                    cssBll.UpdateByID(do_amod);
+                    M_Sys_CSSManage activated = cssBll.SelReturnModel(cid);
+                    activated.ZStatus = 0;
+                    cssBll.UpdateByID(activated);
                     break;
             }
             return Content(Success.ToString());

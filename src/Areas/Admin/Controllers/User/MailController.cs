@@ -366,7 +366,7 @@ namespace LorreTor.Areas.Admin.Controllers.User
         public IActionResult MailSend_Submit()
         {
             DataTable dt = null;
-            string userRange = (string)Request.Form["userRange_rad"];
+            string userRange = Request.Form["userRange_rad"];
             switch (userRange)
             {
                 case "email":
@@ -390,7 +390,7 @@ namespace LorreTor.Areas.Admin.Controllers.User
                     dt = DBCenter.Sel("ZL_User", "State=0");
                     break;
                 case "ulist":
-                    string ids = (string)Request.Form["ulist_hid"];
+                    string ids = Request.Form["ulist_hid"];
                     if (String.IsNullOrEmpty(ids)) { return WriteErr("未指定用户"); }
                     // The user ID list is concatenated into SQL and must pass the ID-list check
                     // first.
