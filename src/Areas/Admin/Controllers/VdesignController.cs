@@ -102,10 +102,10 @@ namespace LorreTor.Areas.Admin.Controllers
             string condition = "1=1";
             // The join is wrapped as a derived table by PageSetting.Single, so the WHERE condition
             // can filter on the appId alias instead of C.ID.
-            string tb = string.Format($@"SELECT A.ID, C.id appId, C.appName, B.GeneralID, B.Title, B.Hits, D.NodeName FROM {ArticleBindTable} A
+            string tb = $@"SELECT A.ID, C.id appId, C.appName, B.GeneralID, B.Title, B.Hits, D.NodeName FROM {ArticleBindTable} A
 LEFT JOIN ZL_CommonModel B ON A.ArticleID = B.GeneralID
 LEFT JOIN ZL_Vdesign C ON A.SiteID = C.ID
-LEFT JOIN ZL_Node D ON B.NodeID = D.NodeID");
+LEFT JOIN ZL_Node D ON B.NodeID = D.NodeID";
             // Mid of 0 or less lists bindings for all sites.
             if (Mid > 0)
             {
@@ -125,10 +125,10 @@ LEFT JOIN ZL_Node D ON B.NodeID = D.NodeID");
         public IActionResult SiteShop()
         {
             string condition = "1=1";
-            string tb = string.Format($@"SELECT A.ID, C.id appId, C.appName, B.id ProID, B.Proname, B.Istrue, B.Sales, B.Stock, D.NodeName FROM {ShopBindTable} A
+            string tb = $@"SELECT A.ID, C.id appId, C.appName, B.id ProID, B.Proname, B.Istrue, B.Sales, B.Stock, D.NodeName FROM {ShopBindTable} A
 LEFT JOIN ZL_Commodities B ON A.CommodityID = B.ID
 LEFT JOIN ZL_Vdesign C ON A.SiteID = C.ID
-LEFT JOIN ZL_Node D ON B.Nodeid = D.NodeID");
+LEFT JOIN ZL_Node D ON B.Nodeid = D.NodeID";
             if (Mid > 0)
             {
                 condition += $" AND appId = {Mid} ";
