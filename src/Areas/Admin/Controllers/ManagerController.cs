@@ -20,10 +20,10 @@ namespace LorreTor.Areas.Admin.Controllers
         //只有Admin可进行
         public IActionResult ModifyPassword_Submit()
         {
-            string OldPassword = GetParam("oldPwd").Trim();
+            string oldPassword = GetParam("oldPwd").Trim();
             string newPassword = GetParam("newPwd").Trim();
             string confirmPwd = GetParam("newPwd2").Trim();
-            if (adminMod.AdminPassword != StringHelper.MD5(OldPassword))
+            if (adminMod.AdminPassword != StringHelper.MD5(oldPassword))
             {
                 return WriteErr("输入的原密码与登录密码不相同！");
             }
@@ -35,7 +35,7 @@ namespace LorreTor.Areas.Admin.Controllers
             {
                 return WriteErr("新密码与确认密码不匹配");
             }
-            if (newPassword.Equals(OldPassword))
+            if (newPassword.Equals(oldPassword))
             {
                 return WriteErr("新密码不能同于现有密码");
             }

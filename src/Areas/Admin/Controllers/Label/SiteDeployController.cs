@@ -27,12 +27,12 @@ namespace LorreTor.Areas.Admin.Controllers.Label
         {
             dbHandler = new B_SiteDeploy();
             string SiteUrl = SiteConfig.SiteInfo.SiteUrl;
-            string Code = SiteConfig.SiteInfo.API_ID;
+            string API_ID = SiteConfig.SiteInfo.API_ID;
             string API_Key = SiteConfig.SiteInfo.API_Key;
             string AdminKey = SiteConfig.SiteInfo.API_AdminKey;
             // The action name is appended by callers after "action=". SetDefaultApi writes this
             // same address into the site.
-            api = $"{SiteUrl}/API/WXAPP?apiId={Code}&apiKey={API_Key}&action=";
+            api = $"{SiteUrl}/API/WXAPP?apiId={API_ID}&apiKey={API_Key}&action=";
 
             
 
