@@ -22,12 +22,12 @@ namespace LorreTor.Areas.Office.Controllers
         B_Mis_AppProg proBll = new B_Mis_AppProg();
         public IActionResult Default()
         {
-           SQL.PageSetting setP=oaBll.SelPage(CPage, PSize);
+           SQL.PageSetting setting=oaBll.SelPage(CPage, PSize);
             if (Request.IsAjax())
             {
-                return PartialView("Default_List", setP);
+                return PartialView("Default_List", setting);
             }
-            return View(setP);
+            return View(setting);
         }
         public IActionResult Default_API()
         {
@@ -92,8 +92,8 @@ namespace LorreTor.Areas.Office.Controllers
             {
                 return WriteErr("你没有访问该页面的权限");
             }
-            SQL.PageSetting setP = borBll.SelPage(CPage, PSize);
-            return View(setP);
+            SQL.PageSetting setting = borBll.SelPage(CPage, PSize);
+            return View(setting);
         }
         public IActionResult DocManage()
         {

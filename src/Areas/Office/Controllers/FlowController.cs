@@ -191,10 +191,10 @@ namespace LorreTor.Areas.Office.Controllers
             if (!string.IsNullOrEmpty(gid) && !DBCenter.IsExist("ZL_CommonModel", "GeneralID=@gid AND Inputer=@name", new List<SqlParameter> { new SqlParameter("gid", DataConverter.CLng(gid)), new SqlParameter("name", mu.UserName) })) { return WriteErr("你无权修改该正文"); }
             if (string.IsNullOrEmpty(gid))
             {
-                DataTable doup = new DataTable();
+                DataTable fields = new DataTable();
                 M_OA_Document docInfo = documentBll.SelReturnModel(Mid);
                 if (docInfo == null || docInfo.UserID != mu.UserID) { return WriteErr("你无权修改该正文"); }
-                docInfo.Content = oaCom.AddContentToNode(docInfo, NodeID, DataConverter.CLng(DBCenter.ExecuteScala("ZL_Model", "ID", "TableName='" + docInfo.TableName + "'")), doup).ToString();
+                docInfo.Content = oaCom.AddContentToNode(docInfo, NodeID, DataConverter.CLng(DBCenter.ExecuteScala("ZL_Model", "ID", "TableName='" + docInfo.TableName + "'")), fields).ToString();
                 gid = docInfo.Content;
             }
             ViewBag.Gid = gid;
@@ -218,9 +218,9 @@ namespace LorreTor.Areas.Office.Controllers
         {
             int pid = DataConverter.CLng(GetParam("flowId"));
             B_User bll = new B_User();
-            F_User mfu = new F_User();
-            mfu.uname = GetParam("skey");
-            PageSetting setting = bll.SelPage(CPage, PSize, mfu);
+            F_User filter = new F_User();
+            filter.uname = GetParam("skey");
+            PageSetting setting = bll.SelPage(CPage, PSize, filter);
             return Content(JsonConvert.SerializeObject(setting.dt));
         }
 

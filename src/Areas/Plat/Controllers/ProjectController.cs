@@ -21,23 +21,23 @@ namespace LorreTor.Areas.Plat.Controllers
     {
         public IActionResult Default()
         {
-            SQL.PageSetting setP = SQL.PageSetting.Single(CPage, PSize, "ZL_Project", "ID", "1=1", "", null, "*");
-            DBCenter.SelPage(setP);
-            return View(setP);
+            SQL.PageSetting setting = SQL.PageSetting.Single(CPage, PSize, "ZL_Project", "ID", "1=1", "", null, "*");
+            DBCenter.SelPage(setting);
+            return View(setting);
         }
         public string CompName()
         {
             string result = "";
             string table = "ZL_User_PlatView";
             string swhere = "UserID=" + mu.UserID;
-            DataTable areaDT = DBCenter.Sel(table, swhere, "", null);
-            foreach (DataRow dr in areaDT.Rows)
+            DataTable users = DBCenter.Sel(table, swhere, "", null);
+            foreach (DataRow dr in users.Rows)
             {
                 result = dr["CompName"].ToString();
             }
-            areaDT = DBCenter.Sel("ZL_User_PlatView", "CompName=@compname", "", new List<SqlParameter>() { new SqlParameter("compname", result) });
+            users = DBCenter.Sel("ZL_User_PlatView", "CompName=@compname", "", new List<SqlParameter>() { new SqlParameter("compname", result) });
             result = "";
-            foreach (DataRow dr in areaDT.Rows)
+            foreach (DataRow dr in users.Rows)
             {
                 result += "UserID=" + dr["UserID"];
                 if(dr["UserID"].ToString()!="")
@@ -178,14 +178,13 @@ namespace LorreTor.Areas.Plat.Controllers
         }
         public IActionResult Board()
         {
-            mu = mu;
             string proid = GetParam("ids");
             if (proid == "")
             {
-                DataTable proll = DBCenter.Sel("ZL_Project", "UserID=" + mu.UserID.ToString(), "ID desc", null);
-                foreach (DataRow dro in proll.Rows)
+                DataTable projects = DBCenter.Sel("ZL_Project", "UserID=" + mu.UserID.ToString(), "ID desc", null);
+                foreach (DataRow project in projects.Rows)
                 {
-                    proid = dro["ID"].ToString();
+                    proid = project["ID"].ToString();
                     break;//最新的项目
                 }
             }

@@ -18,12 +18,12 @@ namespace LorreTor.Areas.Plat.Controllers
         B_Plat_Task taskBll = new B_Plat_Task();
         public IActionResult Default()
         {
-            SQL.PageSetting setP = taskBll.SelPage(CPage,PSize,new Com_Filter() {  uids = mu.UserID.ToString()});
+            SQL.PageSetting setting = taskBll.SelPage(CPage,PSize,new Com_Filter() {  uids = mu.UserID.ToString()});
             if (Request.IsAjax())
             {
-                return PartialView("Default_List", setP);
+                return PartialView("Default_List", setting);
             }
-            return View(setP);
+            return View(setting);
         }
         [HttpPost]
         public IActionResult Task_API()
