@@ -23,26 +23,26 @@ namespace LorreTor.Areas.User
         /// <returns></returns>
         public IActionResult Index()
         {
-            SQL.PageSetting PS = dlhisBll.SelPage(CPage, PSize, new EvreTix.BLL.Com_Filter()
+            SQL.PageSetting setting = dlhisBll.SelPage(CPage, PSize, new EvreTix.BLL.Com_Filter()
             {
                 skey = GetParam("skey"),
                 uid = mu.UserID
             });
             if (!Request.IsAjax())
-                return View(PS);
+                return View(setting);
             else
-                return PartialView("Index_List", PS);
+                return PartialView("Index_List", setting);
         }
 
         public IActionResult ShopList()
         {
             var dbWhere = $"1=1 AND ID IN (SELECT Orderlistid FROM ZL_CartPro WHERE ProClass = 5 AND ProID IN (SELECT ID FROM ZL_Commodities WHERE FileLinks IS NOT NULL AND FileLinks != '')) AND A.Aside = 0 AND ((A.PaymentStatus=1 AND A.Delivery=0) OR (A.Delivery=1 AND A.IsCount=1 AND A.Settle=1)) AND UserID = '{mu.UserID}'";
-            var PS = SQL.PageSetting.Single(CPage, PSize, "ZL_Orderinfo", "ID", dbWhere);
-            DBCenter.SelPage(PS);
+            var setting = SQL.PageSetting.Single(CPage, PSize, "ZL_Orderinfo", "ID", dbWhere);
+            DBCenter.SelPage(setting);
             if (!Request.IsAjax())
-                return View(PS);
+                return View(setting);
             else
-                return PartialView("ShopList_List", PS);
+                return PartialView("ShopList_List", setting);
         }
         /// <summary>
         /// The AES key of a user's download links: 16 characters, the user id left-padded with '3'.
@@ -54,7 +54,6 @@ namespace LorreTor.Areas.User
         /// <returns></returns>
         public IActionResult Download_API()
         {
-            int sfalag = Success;
             switch(action)
             {
                 case "profile":
@@ -99,7 +98,7 @@ namespace LorreTor.Areas.User
                     return File(System.IO.File.OpenRead(path), "application/octet-stream", name);
                 default:
                     // Any other action returns the Success code as text.
-                    return Content(sfalag.ToString());
+                    return Content(Success.ToString());
             }
         }
     }
