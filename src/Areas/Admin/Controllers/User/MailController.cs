@@ -285,7 +285,7 @@ namespace LorreTor.Areas.Admin.Controllers.User
 
         public IActionResult MailTlpAdd()
         {
-            M_MailTemp tempMod = new M_MailTemp(); ;
+            M_MailTemp tempMod = new M_MailTemp();
             if (Mid > 0)
             {
                 tempMod = tlpBll.SelReturnModel(Mid);
@@ -295,7 +295,7 @@ namespace LorreTor.Areas.Admin.Controllers.User
 
         public IActionResult MailTlpAdd_Submit()
         {
-            M_MailTemp tempMod = new M_MailTemp(); ;
+            M_MailTemp tempMod = new M_MailTemp();
             if (Mid > 0)
             {
                 tempMod = tlpBll.SelReturnModel(Mid);
