@@ -26,21 +26,21 @@ namespace LorreTor.Areas.User.Controllers
         /// </summary>
         public IActionResult Wifi()
         {
-            PageSetting setting = codeBll.SelPage(CPage, PSize, new Com_Filter { uid = mu.UserID, type = "23" }); ;
+            PageSetting setting = codeBll.SelPage(CPage, PSize, new Com_Filter { uid = mu.UserID, type = "23" });
             setting.target = "wifi_EGV";
             setting.url = "wifi";
             return PartialView("Mecard_List", setting);
         }
         public IActionResult Mecard()
         {
-            PageSetting setting = codeBll.SelPage(CPage, PSize, new Com_Filter { uid = mu.UserID, type = "22" }); ;
+            PageSetting setting = codeBll.SelPage(CPage, PSize, new Com_Filter { uid = mu.UserID, type = "22" });
             setting.target = "mecard_EGV";
             setting.url = "mecard";
             return PartialView("Mecard_List", setting);
         }
         public IActionResult Text()
         {
-            PageSetting setting = codeBll.SelPage(CPage, PSize, new Com_Filter { uid = mu.UserID, type = "21" }); ;
+            PageSetting setting = codeBll.SelPage(CPage, PSize, new Com_Filter { uid = mu.UserID, type = "21" });
             setting.target = "text_EGV";
             setting.url = "text";
             return PartialView("Text_List", setting);
@@ -49,7 +49,7 @@ namespace LorreTor.Areas.User.Controllers
         {
             // This filter passes two type values as one comma-separated string, so the list spans
             // both.
-            PageSetting setting = codeBll.SelPage(CPage, PSize, new Com_Filter { uid = mu.UserID, type = "1,2" }); ;
+            PageSetting setting = codeBll.SelPage(CPage, PSize, new Com_Filter { uid = mu.UserID, type = "1,2" });
             setting.target = "miapp_EGV";
             setting.url = "miapp";
             return PartialView("Miapp_List", setting);
