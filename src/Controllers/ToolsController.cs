@@ -156,7 +156,7 @@ namespace LorreTor.Controllers
                     {
                         DataRow dr = _dt.NewRow();
                         dr["Url"] = SiteMap_ControllerToRoute(r.FullName + "." + method.Name);
-                        string title = SiteMap_DecreateTitle(SiteMap_ControllerToCSHtml(r.FullName + "." + method.Name));
+                        string title = SiteMap_ReadTitle(SiteMap_ControllerToCSHtml(r.FullName + "." + method.Name));
                         if (!string.IsNullOrEmpty(title) && !title.StartsWith("@") && !title.Contains(function.ContentRoot))
                         {
                             dr["Title"] = title; _dt.Rows.Add(dr);
@@ -168,7 +168,7 @@ namespace LorreTor.Controllers
             _dt.WriteXml(function.VToP("/Config/SiteMap_Admin.config"));
             return WriteOK("操作成功", "/Admin/Default");
         }
-        private string SiteMap_DecreateTitle(string vpath)
+        private string SiteMap_ReadTitle(string vpath)
         {
             string result = "";
             if (string.IsNullOrEmpty(vpath)) { return result; }
